@@ -1,0 +1,1035 @@
+using System;
+using System.IO;
+using System.Data;
+using System.Linq;
+using System.Diagnostics;
+using System.Collections;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.Collections.Generic;
+using System.Xml;
+using BraviBex.Properties;
+
+namespace BraviBex
+{
+	public partial class Form1 : Form
+	{
+		/// <summary>
+		/// Marks rows of Compare1 that have no exact match in Compare2 on the first twelve columns,
+		/// compared as strings. With insert set, those rows are copied into dataTable1. Otherwise
+		/// their column-11 values become a comma list that filters bindingSourceDiff.
+		/// </summary>
+		private void DoDiff(bool insert)
+		{
+			bool flag = false;
+			string text = "";
+			int num = 0;
+			foreach (DataRow dataRow in this.Compare1.Rows)
+			{
+				foreach (DataRow dataRow2 in this.Compare2.Rows)
+				{
+					bool flag2 = true;
+					// All twelve columns 0 through 11 must be equal for two rows to count as a
+					// match.
+					for (int i = 0; i <= 11; i++)
+					{
+						string text2 = dataRow.ItemArray[i].ToString();
+						string text3 = dataRow2.ItemArray[i].ToString();
+						if (text2 != text3)
+						{
+							flag2 = false;
+						}
+					}
+					if (flag2)
+					{
+						flag = true;
+					}
+				}
+				// The flag is per outer row and is cleared at the end of each pass. A single match
+				// anywhere in Compare2 is enough to exclude the row.
+				if (!flag)
+				{
+                    if (insert)
+					{
+						this.dataTable1.Rows.Add(dataRow.ItemArray);
+					}
+					else if (num == 0)
+					{
+						text = dataRow.ItemArray[11].ToString();
+					}
+					else
+					{
+						text = text + "," + dataRow.ItemArray[11].ToString();
+					}
+					num++;
+				}
+				flag = false;
+			}
+			if (!insert)
+			{
+				if (num == 0)
+				{
+					// With no differences found, the filter is set to a ZoneItemID that no row is
+					// expected to hold, so the view shows nothing instead of everything.
+					this.bindingSourceDiff.Filter = "ZoneItemID = 0";
+				}
+				else
+				{
+					// The filter becomes "ZoneItemID in (a,b,c)", so column 11 must hold
+					// ZoneItemID values.
+					this.bindingSourceDiff.Filter = "ZoneItemID in (" + text + ")";
+				}
+			}
+		}
+
+		/// <summary>
+		/// Replaces every stored group row for this zone's key with the current dtGroups contents,
+		/// then writes the whole group data set to disk.
+		/// </summary>
+		private void SaveGroupDataToFile()
+		{
+			// The zone key is the first comma-separated field of Header3lbl.
+			string[] array = this.Header3lbl.Text.Split(",".ToCharArray());
+			DataRow dataRow = this.dtZones.Rows.Find(array[0]);
+			if (dataRow == null)
+			{
+				// A zone seen for the first time is added with only its key column filled, so the
+				// key read from column 1 may be empty.
+				this.dtZones.Rows.Add(new object[] { array[0] });
+				dataRow = this.dtZones.Rows.Find(array[0]);
+			}
+			try
+			{
+				string guid = dataRow[1].ToString();
+				// Rows are walked backwards because rows are removed while looping.
+				for (int i = this.dataTableGroups.Rows.Count - 1; i >= 0; i--)
+				{
+					if (this.dataTableGroups.Rows[i].ItemArray[0].ToString() == guid)
+					{
+						this.dataTableGroups.Rows.Remove(this.dataTableGroups.Rows[i]);
+					}
+				}
+				foreach (object obj in this.dtGroups.Rows)
+				{
+					DataRow dataRow2 = (DataRow)obj;
+					try
+					{
+						string text = dataRow2.ItemArray[0].ToString();
+						string text2 = dataRow2.ItemArray[1].ToString();
+						this.dataTableGroups.Rows.Add(new object[]
+						{
+							decimal.Parse(guid),
+							text,
+							text2
+						});
+					}
+					catch
+					{
+					}
+				}
+			}
+			catch
+			{
+			}
+			// The backup path is relative to the working directory, while the write below uses the
+			// executable's folder. The two match only when both folders are the same.
+			if (File.Exists("Assets\\GroupsDataV2.xml"))
+			{
+				File.Copy("Assets\\GroupsDataV2.xml", "Assets\\GroupsDataV2_backup.xml", true);
+			}
+			this.dtGroups.AcceptChanges();
+			try
+			{
+				this.dataSetGroups.WriteXml(Path.GetDirectoryName(Application.ExecutablePath) + "\\Assets\\GroupsDataV2.xml");
+			}
+			catch
+			{
+				MessageBox.Show("Error writing Group data file", "Error");
+			}
+		}
+
+		/// <summary>
+		/// Loads into dtGroups the stored groups whose key matches column 1 of the zone row.
+		/// Returns true if at least one was added. Rows that fail to add are skipped silently.
+		/// </summary>
+		private bool ImportGroupData()
+		{
+			string[] array = this.Header3lbl.Text.Split(",".ToCharArray());
+			DataRow dataRow = this.dtZones.Rows.Find(array[0]);
+			bool result = false;
+			if (dataRow != null)
+			{
+				foreach (object obj in this.dataTableGroups.Rows)
+				{
+					DataRow dataRow2 = (DataRow)obj;
+					if (dataRow.ItemArray[1].ToString() == dataRow2.ItemArray[0].ToString())
+					{
+						try
+						{
+							string text = dataRow2.ItemArray[1].ToString();
+							string text2 = dataRow2.ItemArray[2].ToString();
+							this.dtGroups.Rows.Add(new object[]
+							{
+								text,
+								text2
+							});
+							result = true;
+						}
+						catch
+						{
+						}
+					}
+				}
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// Same as ImportGroupData, but it reads the zone from Header2lbl and the groups from
+		/// dtZonesOld and dtGroupsOld.
+		/// </summary>
+		private bool ImportGroupData_old()
+		{
+			string[] array = this.Header2lbl.Text.Split(",".ToCharArray());
+			DataRow dataRow = this.dtZonesOld.Rows.Find(array[0]);
+			bool result = false;
+			if (dataRow != null)
+			{
+				foreach (object obj in this.dtGroupsOld.Rows)
+				{
+					DataRow dataRow2 = (DataRow)obj;
+					if (dataRow.ItemArray[1].ToString() == dataRow2.ItemArray[0].ToString())
+					{
+						try
+						{
+							string text = dataRow2.ItemArray[1].ToString();
+							string text2 = dataRow2.ItemArray[2].ToString();
+							this.dtGroups.Rows.Add(new object[]
+							{
+								text,
+								text2
+							});
+							result = true;
+						}
+						catch
+						{
+						}
+					}
+				}
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// Only rows with a non-empty note are saved. Notes are looked up by ZoneItemID alone, so
+		/// an existing entry keeps its original zone key even when the note text changes.
+		/// </summary>
+		private void SaveNotesToFile()
+		{
+			string[] array = this.Header2lbl.Text.Split(",".ToCharArray());
+			foreach (object obj in dataTable1.Rows)
+			{
+				DataRow dataRow = (DataRow)obj;
+				if (dataRow.ItemArray[10].ToString() != "")
+				{
+					DataRow dataRow2 = dtNotes.Rows.Find(dataRow.ItemArray[11].ToString());
+					if (dataRow2 == null)
+					{
+						dtNotes.Rows.Add(new object[]
+						{
+							array[0],
+							dataRow.ItemArray[11].ToString(),
+							dataRow.ItemArray[10].ToString()
+						});
+					}
+					else
+					{
+						dataRow2["Notes"] = dataRow.ItemArray[10].ToString();
+					}
+				}
+			}
+			if (File.Exists("Assets\\NotesData.xml"))
+			{
+				File.Copy("Assets\\NotesData.xml", "Assets\\NotesData_backup.xml", true);
+			}
+			try
+			{
+				dtNotes.WriteXml(Path.GetDirectoryName(Application.ExecutablePath) + "\\Assets\\NotesData.xml");
+			}
+			catch
+			{
+				MessageBox.Show("Error writing Notes data to file", "Error");
+			}
+		}
+
+		/// <summary>
+		/// Copies a stored note onto each row whose zone key and ZoneItemID both match. If several
+		/// entries match, the last one wins.
+		/// </summary>
+		private void importNotes()
+		{
+			string[] array = this.Header2lbl.Text.Split(",".ToCharArray());
+			foreach (object obj in dataTable1.Rows)
+			{
+				DataRow dataRow = (DataRow)obj;
+				foreach (object obj2 in this.dtNotes.Rows)
+				{
+					DataRow dataRow2 = (DataRow)obj2;
+					if (dataRow2.ItemArray[0].ToString() == array[0].ToString() && dataRow2.ItemArray[1].ToString() == dataRow.ItemArray[11].ToString())
+					{
+						dataRow["Notes"] = dataRow2.ItemArray[2].ToString();
+					}
+				}
+			}
+		}
+
+		private void importStandardItemsList()
+		{
+			this.dtItemsList.ReadXml(Path.GetDirectoryName(Application.ExecutablePath) + "\\Assets\\ItemListData.xml");
+		}
+
+		private void SaveStandardItemsList()
+		{
+			this.dtItemsList.WriteXml(Path.GetDirectoryName(Application.ExecutablePath) + "\\Assets\\ItemListData.xml");
+		}
+
+		/// <summary>
+		/// Saves the current X, Z and Y offsets under the Header3lbl key, together with the
+		/// Header2lbl key, and rewrites OffsetsData.xml.
+		/// </summary>
+		private void SaveExternalOffset()
+		{
+			string[] array = this.Header3lbl.Text.Split(",".ToCharArray());
+			string[] array2 = this.Header2lbl.Text.Split(",".ToCharArray());
+			decimal currentXOffset = Settings.Default.CurrentXOffset;
+			decimal currentZOffset = Settings.Default.CurrentZOffset;
+			decimal currentYOffset = Settings.Default.CurrentYOffset;
+			DataRow dataRow = this.dtOffsets.Rows.Find(array[0]);
+			if (dataRow == null)
+			{
+				this.dtOffsets.Rows.Add(new object[]
+				{
+					array[0],
+					array2[0],
+					currentXOffset,
+					currentZOffset,
+					currentYOffset
+				});
+			}
+			else
+			{
+				dataRow["Xoff"] = currentXOffset;
+				dataRow["Zoff"] = currentZOffset;
+				dataRow["Yoff"] = currentYOffset;
+			}
+			this.dtOffsets.WriteXml(Path.GetDirectoryName(Application.ExecutablePath) + "\\Assets\\OffsetsData.xml");
+		}
+
+		/// <summary>
+		/// Returns whether an offset is stored for the current zone. The stored values are applied
+		/// only when apply is true.
+		/// </summary>
+		private bool CheckForOffset(bool apply)
+		{
+			string[] array = this.Header3lbl.Text.Split(",".ToCharArray());
+			DataRow dataRow = this.dtOffsets.Rows.Find(array[0]);
+			if (dataRow != null)
+			{
+				if (apply)
+				{
+					string text = dataRow.ItemArray[2].ToString();
+					string text2 = dataRow.ItemArray[3].ToString();
+					string text3 = dataRow.ItemArray[4].ToString();
+					this.DoOffset(decimal.Parse(text), decimal.Parse(text2), decimal.Parse(text3));
+				}
+				return true;
+			}
+			return false;
+		}
+
+		/// <summary>
+		/// Records the active tab and the indexes of the selected rows so that LoadSelected can
+		/// restore them later. Indexes go stale if rows are added or removed in between.
+		/// </summary>
+		private bool SaveSelected(SaveSelection input)
+		{
+			input.TabIdx = this.tabControl1.SelectedIndex;
+			DataGridView grid = this.GetGrid();
+			if (grid.SelectedRows.Count > 0)
+			{
+				foreach (object obj in grid.Rows)
+				{
+					DataGridViewRow dataGridViewRow = (DataGridViewRow)obj;
+					try
+					{
+						if (dataGridViewRow.Selected)
+						{
+							input.list.Add(dataGridViewRow.Index);
+						}
+					}
+					catch
+					{
+					}
+				}
+			}
+			return true;
+		}
+
+		private bool LoadSelected(SaveSelection input)
+		{
+			this.tabControl1.SelectedIndex = input.TabIdx;
+			DataGridView grid = this.GetGrid();
+			foreach (int num in input.list)
+			{
+				// An index beyond the current row count throws here.
+				grid.Rows[num].Selected = true;
+			}
+			return true;
+		}
+
+		private void Applybtn_Click(object sender, EventArgs e)
+		{
+			this.dataGridView1.Update();
+			this.dataSet1.AcceptChanges();
+		}
+
+		private void openToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			this.ResetForm();
+			this.openFileDialog1.ShowDialog();
+		}
+
+		private void openFileDialog1_FileOk(object sender, CancelEventArgs e)
+		{
+			this.SaveBTN.Enabled = true;
+			this.btnDiff.Text = "Diff";
+			this.LoadedFileLbl.Text = this.openFileDialog1.FileName;
+			this.dataTable1.Clear();
+			this.ParseSRCfile(this.openFileDialog1.FileName, this.dataTable1);
+			this.dataGridView1.ScrollBars = ScrollBars.Both;
+			this.dataGridView1.Refresh();
+			this.saveToolStripMenuItem1.Enabled = true;
+			this.saveToolStripMenuItem.Enabled = true;
+		}
+
+		private void saveToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			this.saveFileDialog1.ShowDialog();
+			string fileName = this.saveFileDialog1.FileName;
+		}
+
+		private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			About about = new About();
+			about.Show();
+		}
+
+		private void settingsToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			Settings1 settings = new Settings1(this);
+			this.TopMost = false;
+			settings.Show();
+			settings.TopMost = Settings.Default.TopMost;
+			this.dataGridView1.DoubleBuffered(Settings.Default.UseDoubleBuffer);
+			this.dataGridView2.DoubleBuffered(Settings.Default.UseDoubleBuffer);
+			this.dataGridView3.DoubleBuffered(Settings.Default.UseDoubleBuffer);
+			this.dataGridView4.DoubleBuffered(Settings.Default.UseDoubleBuffer);
+		}
+
+		private void circleOrSpiralToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			CobjSpiral cobjSpiral = new CobjSpiral(this);
+			this.TopMost = false;
+			cobjSpiral.Show();
+			cobjSpiral.TopMost = Settings.Default.TopMost;
+		}
+
+		private void tileAreaToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			CobjTiles cobjTiles = new CobjTiles(this);
+			this.TopMost = false;
+			cobjTiles.Show();
+			cobjTiles.TopMost = Settings.Default.TopMost;
+		}
+
+		private void checkForUpdatesToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			Version version = null;
+			string text = "";
+			try
+			{
+				string text2 = "http://updates.example/Install/AppVer.xml";
+				XmlTextReader xmlTextReader = new XmlTextReader(text2);
+				xmlTextReader.XmlResolver = null;
+				xmlTextReader.MoveToContent();
+				string text3 = "";
+				if (xmlTextReader.NodeType == XmlNodeType.Element && xmlTextReader.Name == "EQ2LayoutEditor")
+				{
+					while (xmlTextReader.Read())
+					{
+						if (xmlTextReader.NodeType == XmlNodeType.Element)
+						{
+							text3 = xmlTextReader.Name;
+						}
+						else if (xmlTextReader.NodeType == XmlNodeType.Text && xmlTextReader.HasValue)
+						{
+							string a;
+							if ((a = text3) != null)
+							{
+								if (!(a == "version"))
+								{
+									if (!(a == "url"))
+									{
+										continue;
+									}
+									text = xmlTextReader.Value;
+									continue;
+								}
+								else
+								{
+									version = new Version(xmlTextReader.Value);
+									continue;
+								}
+							}
+						}
+					}
+				}
+				if (xmlTextReader != null)
+				{
+					xmlTextReader.Close();
+				}
+			}
+			catch (Exception)
+			{
+				MessageBox.Show("Problem Parsing File", "Updater");
+			}
+			Version version2 = global::System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
+			// If the download failed, version is null. CompareTo then returns a positive value, so
+			// neither branch shows a message beyond the parse error.
+			if (version2.CompareTo(version) < 0)
+			{
+				string text4 = "New version detected.";
+				string text5 = "Download the new version?";
+				if (DialogResult.Yes == MessageBox.Show(this, text5, text4, MessageBoxButtons.YesNo, MessageBoxIcon.Question))
+				{
+					Uri uri;
+					// Only absolute http or https links are opened. Any other text from the file
+					// is rejected.
+					if (Uri.TryCreate(text, UriKind.Absolute, out uri) && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps))
+					{
+						Process.Start(uri.AbsoluteUri);
+					}
+					else
+					{
+						MessageBox.Show("Problem Parsing File", "Updater");
+					}
+					return;
+				}
+			}
+			else if (version != null)
+			{
+				MessageBox.Show(this, "No new updates", "Version Check");
+			}
+		}
+
+		private void layoutFAQToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void button1_Click(object sender, EventArgs e)
+		{
+			this.ItemList.OpenForEdit = true;
+			if (this.ItemList.ShowDialog() == DialogResult.OK)
+			{
+				Convert.ToString(this.ItemList.ItemArray[0]);
+				Convert.ToString(this.ItemList.ItemArray[1]);
+			}
+		}
+
+		private void ReDiffBTN_Click(object sender, EventArgs e)
+		{
+			this.Compare2.Clear();
+			this.Compare1.Clear();
+			this.ParseSRCfile(this.LoadedFileLbl.Text, this.Compare1);
+			this.ParseSRCfile(Settings.Default.NewDiffFile, this.Compare2);
+			this.dataGridView1.ScrollBars = ScrollBars.None;
+			base.Cursor = Cursors.WaitCursor;
+			this.Enabled = false;
+			this.backgroundWorkerDiff.RunWorkerAsync(false);
+		}
+
+		private void miniControlsToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			DataGridView grid = this.GetGrid();
+			if (grid.SelectedRows.Count <= 0)
+			{
+				MessageBox.Show("Please select one or more rows", "Show MiniControls");
+				return;
+			}
+			if (this.TopMost)
+			{
+				this.TopMost = false;
+			}
+			SmallOverlay smallOverlay = new SmallOverlay(this);
+			smallOverlay.Show();
+			smallOverlay.TopMost = true;
+		}
+
+		private void importExtNotesDataToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			this.importNotes();
+		}
+
+		private void saveExtNotesDataToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			this.Enabled = false;
+			this.SaveNotesToFile();
+			this.Enabled = true;
+		}
+
+		private void dupBTN_Click(object sender, EventArgs e)
+		{
+			this.DupRows();
+		}
+
+		private void replBTN_Click(object sender, EventArgs e)
+		{
+			DataGridView grid = this.GetGrid();
+			if (grid.SelectedRows.Count <= 0)
+			{
+				MessageBox.Show("Please select one or more rows", "Replace Items");
+				return;
+			}
+			ReplaceItems replaceItems = new ReplaceItems(this);
+			if (grid.Name == "dataGridView3")
+			{
+				replaceItems.isdvg3 = true;
+			}
+			this.TopMost = false;
+			if (replaceItems.ShowDialog() == DialogResult.OK)
+			{
+				try
+				{
+					long val;
+					if (replaceItems.ItemIdTB.Text != "")
+					{
+						val = long.Parse(replaceItems.ItemIdTB.Text);
+					}
+					else
+					{
+						val = 0L;
+					}
+					string text = replaceItems.ItemNameTB.Text;
+					string text2 = replaceItems.NoteTB.Text;
+					string text3;
+					try
+					{
+						text3 = this.cbGroup.SelectedValue.ToString();
+					}
+					catch
+					{
+						text3 = "";
+					}
+					decimal fakeUID = Settings.Default.FakeUID;
+					DataGridView dataGridView = this.dataGridView2;
+					ArrayList arrayList = new ArrayList();
+					// Rows are walked backwards, and the ID in column 15 is collected for the
+					// lookup below. When a new ItemID is given, the name in cell 1 is not changed
+					// here; it is set later from the crate item or from the text box.
+					for (int i = grid.Rows.Count - 1; i >= 0; i--)
+					{
+						if (grid.Rows[i].Selected && grid.Rows[i].Cells[0].Value != null)
+						{
+							if (replaceItems.ItemIdTB.Text != "")
+							{
+								int num = int.Parse(grid.Rows[i].Cells[15].Value.ToString());
+								arrayList.Add(num);
+							}
+							else if (text != "")
+							{
+								grid.Rows[i].Cells[1].Value = text;
+							}
+							if (text2 != "")
+							{
+								grid.Rows[i].Cells[10].Value = text2;
+							}
+							// TBparser results of -9999 or less leave the cell unchanged, so -9999
+							// acts as the "not entered" value.
+							if (this.TBparser(replaceItems.TB_X.Text) > new decimal(-9999))
+							{
+								grid.Rows[i].Cells[2].Value = this.TBparser(replaceItems.TB_X.Text);
+							}
+							if (this.TBparser(replaceItems.TB_Z.Text) > new decimal(-9999))
+							{
+								grid.Rows[i].Cells[3].Value = this.TBparser(replaceItems.TB_Z.Text);
+							}
+							if (this.TBparser(replaceItems.TB_Y.Text) > new decimal(-9999))
+							{
+								grid.Rows[i].Cells[4].Value = this.TBparser(replaceItems.TB_Y.Text);
+							}
+							if (this.TBparser(replaceItems.TB_rot.Text) > new decimal(-9999))
+							{
+								grid.Rows[i].Cells[5].Value = this.CheckAngle(this.TBparser(replaceItems.TB_rot.Text));
+							}
+							if (this.TBparser(replaceItems.TB_Pitch.Text) > new decimal(-9999))
+							{
+								grid.Rows[i].Cells[6].Value = this.CheckAngle(this.TBparser(replaceItems.TB_Pitch.Text));
+							}
+							if (this.TBparser(replaceItems.TB_Roll.Text) > new decimal(-9999))
+							{
+								grid.Rows[i].Cells[7].Value = this.CheckAngle(this.TBparser(replaceItems.TB_Roll.Text));
+							}
+						}
+					}
+					if (replaceItems.ItemIdTB.Text != "")
+					{
+						int[] array = (int[])arrayList.ToArray(typeof(int));
+						int[] array2 = array;
+						for (int j = 0; j < array2.Length; j++)
+						{
+							DataRow dataRow = this.dataTable1.Rows.Find(array2[j]);
+							bool flag = false;
+							fakeUID = Settings.Default.FakeUID;
+							// The row's old identity is kept so it can be swapped onto the crate
+							// item in dataGridView2.
+							decimal num2 = (decimal)dataRow["ZoneItemID"];
+							decimal num3 = (decimal)dataRow["ItemID"];
+							string text4 = (string)dataRow["ItemName"];
+							if (replaceItems.cbRepUID.Checked)
+							{
+								// Searches the crate from the end for an unused item with the
+								// requested ID, where cell 13 is not "true". The first match takes
+								// over, and the row's old item goes into the crate slot.
+								for (int k = dataGridView.Rows.Count - 1; k >= 0; k--)
+								{
+									if (!flag)
+									{
+										try
+										{
+											string text5 = dataGridView.Rows[k].Cells[13].Value.ToString();
+											if (dataGridView.Rows[k].Cells[0].Value.ToString() == replaceItems.ItemIdTB.Text && text5 != "true")
+											{
+												string text6 = dataGridView.Rows[k].Cells[11].Value.ToString();
+												if (text != "")
+												{
+													dataRow["ItemName"] = text;
+												}
+												else
+												{
+													dataRow["ItemName"] = dataGridView.Rows[k].Cells[1].Value;
+												}
+												// An item with a ZoneItemID of zero or less has no
+												// real placed identity, so the crate row is removed
+												// instead of being swapped.
+												if (num2 > 0m)
+												{
+													dataGridView.Rows[k].Cells[0].Value = num3;
+													dataGridView.Rows[k].Cells[1].Value = text4;
+													dataGridView.Rows[k].Cells[11].Value = num2;
+												}
+												else
+												{
+													dataGridView.Rows.Remove(dataGridView.Rows[k]);
+												}
+												dataRow["ItemID"] = val;
+												dataRow["ZoneItemID"] = text6;
+												this.dataTable1.AcceptChanges();
+												flag = true;
+												if (grid.Name == "dataGridView3")
+												{
+													if (!replaceItems.cbLeaveItem.Checked)
+													{
+														// Renames the old ID inside the group's comma
+														// string. This is a plain text replace, so it also
+														// hits any longer ID that contains the old one as a
+														// substring.
+														text3 = text3.Replace(num2.ToString(), text6.ToString());
+													}
+													else
+													{
+														text3 = text3 + "," + text6.ToString();
+														dataGridView.Rows[k].Cells[10].Value = "Moved to crate by Replace";
+													}
+												}
+												break;
+											}
+										}
+										catch
+										{
+										}
+									}
+								}
+								if (!flag)
+								{
+									MessageBox.Show("Not enough of Item " + val.ToString() + " in crate. Using fakeID", "Warning");
+									dataRow["ItemID"] = val;
+									dataRow["ZoneItemID"] = fakeUID;
+									if (text != "")
+									{
+										dataRow["ItemName"] = text;
+									}
+									if (grid.Name == "dataGridView3")
+									{
+										text3 = text3.Replace(num2.ToString(), fakeUID.ToString());
+									}
+									this.dataTable1.AcceptChanges();
+									// The fake IDs count downward and the next value is saved
+									// right away. Each replacement without a crate match therefore
+									// gets a distinct value, even across runs.
+									Settings.Default.FakeUID = fakeUID - 1m;
+									Settings.Default.Save();
+								}
+							}
+							else
+							{
+								dataRow["ItemID"] = val;
+								dataRow["ZoneItemID"] = fakeUID;
+								if (text != "")
+								{
+									dataRow["ItemName"] = text;
+								}
+								this.dataTable1.AcceptChanges();
+								if (grid.Name == "dataGridView3")
+								{
+									text3 = text3.Replace(num2.ToString(), fakeUID.ToString());
+								}
+								Settings.Default.FakeUID = fakeUID - 1m;
+								Settings.Default.Save();
+							}
+						}
+					}
+					if (grid.Name == "dataGridView3")
+					{
+						int selectedIndex = this.cbGroup.SelectedIndex;
+						this.dtGroups.Rows[selectedIndex]["GroupString"] = text3;
+						this.dtGroups.AcceptChanges();
+						this.dataTable1.AcceptChanges();
+						this.cbGroup.SelectedIndex = selectedIndex;
+						// The group string is written back and reused as the filter, so the view
+						// follows the new IDs.
+						this.bindingSourceGroups.Filter = "ZoneItemID in (" + text3 + ")";
+						this.dataGridView3.Refresh();
+					}
+				}
+				catch
+				{
+					MessageBox.Show("Error Replacing Items. Please make sure ItemID is numeric", "Replace Items");
+				}
+			}
+			replaceItems.Dispose();
+			this.TopMost = Settings.Default.TopMost;
+		}
+
+		/// <summary>
+		/// Counts items per ItemID by sorting on column 0 and grouping consecutive equal values.
+		/// The grid is re-sorted by column 12 at the end.
+		/// </summary>
+		private void Manifest_Click(object sender, EventArgs e)
+		{
+			DataGridView grid = this.GetGrid();
+			Manifest manifest = new Manifest(this);
+			DataGridViewColumn dataGridViewColumn = grid.Columns[12];
+			DataGridViewColumn dataGridViewColumn2 = grid.Columns[0];
+			grid.Sort(dataGridViewColumn2, ListSortDirection.Ascending);
+			int num = 0;
+			int num2 = 0;
+			long num3 = 0L;
+			string text = "";
+			long num4 = 1L;
+			foreach (object obj in grid.Rows)
+			{
+				DataGridViewRow dataGridViewRow = (DataGridViewRow)obj;
+				try
+				{
+					// The unboxing cast needs a long in the cell. Any other value type counts as 0
+					// and is not added to the total.
+					num3 = (long)dataGridViewRow.Cells[0].Value;
+					num2++;
+				}
+				catch
+				{
+					num3 = 0L;
+				}
+				// A run is only emitted when the ID changes. Runs with ID 1 are never emitted, and
+				// the final run is dropped because nothing follows it.
+				if (num3 == num4)
+				{
+					num++;
+				}
+				else
+				{
+					if (num4 != 1L)
+					{
+						manifest.dataTable2.Rows.Add(new object[] { num4, text, num });
+					}
+					num = 1;
+				}
+				num4 = num3;
+				text = (string)dataGridViewRow.Cells[1].Value;
+			}
+			manifest.unqTB.Text = manifest.dataView2.Count.ToString();
+			manifest.totalTB.Text = num2.ToString();
+			this.TopMost = false;
+			manifest.Show();
+			manifest.TopMost = Settings.Default.TopMost;
+			grid.Sort(dataGridViewColumn, ListSortDirection.Ascending);
+		}
+
+		private void P2PHelper_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void delCrate_Click(object sender, EventArgs e)
+		{
+			dataTable1.AcceptChanges();
+			this.dataGridView1.Refresh();
+			try
+			{
+				// Rows are walked backwards and Delete only marks them, so the indexes stay valid
+				// during the loop.
+				for (int i = this.dataSet1.Tables[0].Rows.Count - 1; i >= 0; i--)
+				{
+					string strA = this.dataSet1.Tables[0].Rows[i][Crate].ToString();
+					if (strA == "True")
+					{
+						this.dataSet1.Tables[0].Rows[i].Delete();
+					}
+				}
+			}
+			catch
+			{
+				MessageBox.Show("Error Deleting Row");
+			}
+			this.dataGridView1.Refresh();
+		}
+
+		private void reOrderbuild_Click(object sender, EventArgs e)
+		{
+			this.dataView1.Sort = "zLoc DESC";
+			// This replaces the field with a new sorted table. Controls bound to the old table
+			// still show the old order.
+			this.dataTable1 = this.dataView1.ToTable();
+			this.dataGridView1.Refresh();
+		}
+
+		private void removeDuplicatesToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			this.CheckDupItems();
+		}
+
+		private void buildFromToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void buildFromToolStripMenuItem_Click_1(object sender, EventArgs e)
+		{
+			DataGridView grid = this.GetGrid();
+			if (grid.SelectedRows.Count <= 0)
+			{
+				MessageBox.Show("Please select one or more rows", "Build From");
+				return;
+			}
+			BuildFrom buildFrom = new BuildFrom(this);
+			this.TopMost = false;
+			if (buildFrom.ShowDialog() == DialogResult.OK)
+			{
+				// Non-numeric input throws here, because there is no catch around the parse.
+				decimal input = decimal.Parse(buildFrom.tbSizeX.Text);
+				int startidx = int.Parse(buildFrom.lblSide.Text);
+				this.BuildUp(startidx, input);
+			}
+			buildFrom.Dispose();
+			this.TopMost = Settings.Default.TopMost;
+		}
+
+		private void copyLocationInfoToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			this.CopyLoc();
+		}
+
+		private void pasteLocationInfoToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			this.PasteLoc();
+		}
+
+		private void offsetsToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			OffsetsForm offsetsForm = new OffsetsForm(this);
+			offsetsForm.Xoffset_TB.Text = Settings.Default.CurrentXOffset.ToString();
+			offsetsForm.Zoffset_TB.Text = Settings.Default.CurrentZOffset.ToString();
+			offsetsForm.Yoffset_TB.Text = Settings.Default.CurrentYOffset.ToString();
+			offsetsForm.Savetofile_CB.Checked = Settings.Default.SaveOffset;
+			this.TopMost = false;
+			offsetsForm.Show();
+			offsetsForm.TopMost = Settings.Default.TopMost;
+		}
+
+		private void mirrorItemsToolStripMenuItem1_Click(object sender, EventArgs e)
+		{
+			MirrorForm mirrorForm = new MirrorForm(this);
+			this.TopMost = false;
+			mirrorForm.tbVal.Enabled = false;
+			mirrorForm.Show();
+			mirrorForm.TopMost = Settings.Default.TopMost;
+		}
+
+		/// <summary>
+		/// Shifts every row of dataTable1 from the stored offsets to the new ones. Only the
+		/// difference is applied, so calling it twice with the same values moves nothing the second
+		/// time. For example, a stored X offset of 10 and Xin of 25 give a delta of 15, and each
+		/// xLoc drops by 15.
+		/// </summary>
+		public void DoOffset(decimal Xin, decimal Zin, decimal Yin)
+		{
+			try
+			{
+				this.Enabled = false;
+				// The deltas are taken against the stored offsets before those settings are
+				// overwritten below. Reordering these steps would make every delta zero.
+				decimal num = Xin - Settings.Default.CurrentXOffset;
+				decimal num2 = Zin - Settings.Default.CurrentZOffset;
+				decimal num3 = Yin - Settings.Default.CurrentYOffset;
+				this.dataGridView1.SuspendLayout();
+				this.dataGridView2.SuspendLayout();
+				this.dataGridView3.SuspendLayout();
+				this.dataGridView4.SuspendLayout();
+				foreach (object obj in dataTable1.Rows)
+				{
+					DataRow dataRow = (DataRow)obj;
+					// Axes with a zero delta are skipped, so their cells are neither parsed nor
+					// rewritten.
+					if (num != 0m)
+					{
+						dataRow["xLoc"] = decimal.Parse(dataRow.ItemArray[2].ToString()) - num;
+					}
+					if (num2 != 0m)
+					{
+						dataRow["zLoc"] = decimal.Parse(dataRow.ItemArray[3].ToString()) - num2;
+					}
+					if (num3 != 0m)
+					{
+						dataRow["yLoc"] = decimal.Parse(dataRow.ItemArray[4].ToString()) - num3;
+					}
+				}
+				this.dataSet1.AcceptChanges();
+				this.dataGridView1.ResumeLayout();
+				this.dataGridView2.ResumeLayout();
+				this.dataGridView3.ResumeLayout();
+				this.dataGridView4.ResumeLayout();
+				// The new offsets become the baseline only after all rows have moved. If any row
+				// throws, the catch below leaves the stored offsets unchanged.
+				Settings.Default.CurrentXOffset = Xin;
+				Settings.Default.CurrentZOffset = Zin;
+				Settings.Default.CurrentYOffset = Yin;
+				Settings.Default.Save();
+				this.lbl_offsets.Text = string.Concat(new object[] { "Offsets - X : ", Xin, "  Z : ", Zin, "  Y : ", Yin });
+				this.Enabled = true;
+			}
+			catch
+			{
+				this.Enabled = true;
+				MessageBox.Show("Error Applying Offset", "Do Offset");
+			}
+		}
+	}
+}
