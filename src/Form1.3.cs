@@ -218,7 +218,7 @@ namespace BraviBex
                     }
                 }
 
-                foreach (DataGridViewRow row in dataGridView1.Rows)
+                foreach (DataGridViewRow row in dg.Rows)
                 {
                     try
                     {

@@ -93,8 +93,8 @@ namespace BraviBex
 			DataRow dataRow = this.dtZones.Rows.Find(array[0]);
 			if (dataRow == null)
 			{
-				// A zone seen for the first time is added with only its key column filled, so the
-				// key read from column 1 may be empty.
+				// A zone seen for the first time is added with only its key column filled; column 1,
+				// ZoneGUID, counts up by itself and gives it its key.
 				this.dtZones.Rows.Add(new object[] { array[0] });
 				dataRow = this.dtZones.Rows.Find(array[0]);
 			}
@@ -297,7 +297,7 @@ namespace BraviBex
 		/// Saves the current X, Z and Y offsets under the Header3lbl key, together with the
 		/// Header2lbl key, and rewrites OffsetsData.xml.
 		/// </summary>
-		private void SaveExternalOffset()
+		public void SaveExternalOffset()
 		{
 			string[] array = this.Header3lbl.Text.Split(",".ToCharArray());
 			string[] array2 = this.Header2lbl.Text.Split(",".ToCharArray());
@@ -693,7 +693,7 @@ namespace BraviBex
 							// The row's old identity is kept so it can be swapped onto the crate
 							// item in dataGridView2.
 							decimal num2 = (decimal)dataRow["ZoneItemID"];
-							decimal num3 = (decimal)dataRow["ItemID"];
+							decimal num3 = Convert.ToDecimal(dataRow["ItemID"]);
 							string text4 = (string)dataRow["ItemName"];
 							if (replaceItems.cbRepUID.Checked)
 							{
