@@ -628,7 +628,7 @@ namespace BraviBex
             // data after AcceptChanges and is not only a view.
             dgv.Sort(newColumn, direction);
             int i;
-            for (i = 0; i < dgv.RowCount; i++)
+            for (i = 0; i < dgv.RowCount && !dgv.Rows[i].IsNewRow; i++)
             {
                 dgv.Rows[i].Cells[12].Value = i;
             }

@@ -103,7 +103,6 @@ namespace BraviBex
             this.Header3lbl.Text = lines[2];
             int items = 0;
             int crated = 0;
-            this.ShowNewRows(false);
             for (int i = 3; i < lines.Length; i++)
             {
                 string line = lines[i];
@@ -130,24 +129,11 @@ namespace BraviBex
                     items++;
                 }
             }
-            this.ShowNewRows(true);
             if (dt == this.dataTable1)
             {
                 this.ItemLoadedLbl.Text = items.ToString();
                 this.lblcratecount.Text = crated.ToString();
             }
-        }
-
-        /// <summary>
-        /// Hides the grids' new-row placeholders while rows are read in: a grid that still shows
-        /// only its placeholder would otherwise start a new row of its own under Mono.
-        /// </summary>
-        private void ShowNewRows(bool show)
-        {
-            this.dataGridView1.AllowUserToAddRows = show;
-            this.dataGridView2.AllowUserToAddRows = show;
-            this.dataGridView3.AllowUserToAddRows = show;
-            this.dataGridView4.AllowUserToAddRows = show;
         }
 
         /// <summary>

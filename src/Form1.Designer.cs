@@ -2,15 +2,8 @@ namespace BraviBex
 {
     partial class Form1
     {
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
         private System.ComponentModel.IContainer components = null;
 
-        /// <summary>
-        /// Clean up any resources being used.
-        /// </summary>
-        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))
@@ -22,10 +15,6 @@ namespace BraviBex
 
         #region Windows Form Designer generated code
 
-        /// <summary>
-        /// Required method for Designer support - do not modify
-        /// the contents of this method with the code editor.
-        /// </summary>
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
@@ -139,10 +128,10 @@ namespace BraviBex
             this.tpCrate = new System.Windows.Forms.TabPage();
             this.tpGroups = new System.Windows.Forms.TabPage();
             this.tpDiff = new System.Windows.Forms.TabPage();
-            this.dataGridView1 = new System.Windows.Forms.DataGridView();
-            this.dataGridView2 = new System.Windows.Forms.DataGridView();
-            this.dataGridView3 = new System.Windows.Forms.DataGridView();
-            this.dataGridView4 = new System.Windows.Forms.DataGridView();
+            this.dataGridView1 = new BraviBex.LayoutGridView();
+            this.dataGridView2 = new BraviBex.LayoutGridView();
+            this.dataGridView3 = new BraviBex.LayoutGridView();
+            this.dataGridView4 = new BraviBex.LayoutGridView();
             this.itemIDDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.itemNameDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.xLocDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -852,9 +841,6 @@ namespace BraviBex
                         this.Compare1,
                         this.Compare2});
             this.dataSet1.DataSetName = "LayoutData";
-            this.dataTable1.Constraints.AddRange(new System.Data.Constraint[] {
-            new System.Data.UniqueConstraint("Constraint1", new string[] {
-                        "ID"}, true)});
             this.dataTable1.Columns.AddRange(new System.Data.DataColumn[] {
                         this.ItemID,
                         this.colItemName,
@@ -992,9 +978,6 @@ namespace BraviBex
             this.bindingSourceDiff.DataSource = this.dataSet1;
             this.bindingSourceDiff.DataMember = "dataTable1";
             this.bindingSourceDiff.Filter = "ZoneItemID = 0";
-            this.dtGroups.Constraints.AddRange(new System.Data.Constraint[] {
-            new System.Data.UniqueConstraint("Constraint1", new string[] {
-                        "GroupName"}, true)});
             this.dtGroups.Columns.AddRange(new System.Data.DataColumn[] {
                         this.colGroupName,
                         this.colGroupString,
@@ -1010,9 +993,6 @@ namespace BraviBex
                         this.dtZones,
                         this.dataTableGroups});
             this.dataSetGroups.DataSetName = "GroupsData";
-            this.dtZones.Constraints.AddRange(new System.Data.Constraint[] {
-            new System.Data.UniqueConstraint("Constraint1", new string[] {
-                        "ZoneID"}, true)});
             this.dtZones.Columns.AddRange(new System.Data.DataColumn[] {
                         this.colZoneID,
                         this.colZoneGUID});
@@ -1037,9 +1017,6 @@ namespace BraviBex
                         this.dtZonesOld,
                         this.dtGroupsOld});
             this.dataSetGroupsOld.DataSetName = "GroupsData";
-            this.dtZonesOld.Constraints.AddRange(new System.Data.Constraint[] {
-            new System.Data.UniqueConstraint("Constraint1", new string[] {
-                        "ZoneID"}, true)});
             this.dtZonesOld.Columns.AddRange(new System.Data.DataColumn[] {
                         this.colOldZoneID,
                         this.colOldZoneGUID});
@@ -1060,9 +1037,6 @@ namespace BraviBex
             this.colOldGrpZoneGUID.DataType = typeof(int);
             this.colOldGrpName.ColumnName = "GroupName";
             this.colOldGrpString.ColumnName = "GroupString";
-            this.dtNotes.Constraints.AddRange(new System.Data.Constraint[] {
-            new System.Data.UniqueConstraint("Constraint1", new string[] {
-                        "ZoneItemID"}, true)});
             this.dtNotes.Columns.AddRange(new System.Data.DataColumn[] {
                         this.colNoteZone,
                         this.colNoteZoneItemID,
@@ -1073,9 +1047,6 @@ namespace BraviBex
             this.colNoteZone.ColumnName = "Zone";
             this.colNoteZoneItemID.ColumnName = "ZoneItemID";
             this.colNoteNotes.ColumnName = "Notes";
-            this.dtOffsets.Constraints.AddRange(new System.Data.Constraint[] {
-            new System.Data.UniqueConstraint("Constraint1", new string[] {
-                        "Zone"}, true)});
             this.dtOffsets.Columns.AddRange(new System.Data.DataColumn[] {
                         this.colOffZone,
                         this.colOffZone2,
@@ -1293,10 +1264,10 @@ namespace BraviBex
         private System.Windows.Forms.TabPage tpCrate;
         private System.Windows.Forms.TabPage tpGroups;
         private System.Windows.Forms.TabPage tpDiff;
-        private System.Windows.Forms.DataGridView dataGridView1;
-        private System.Windows.Forms.DataGridView dataGridView2;
-        private System.Windows.Forms.DataGridView dataGridView3;
-        private System.Windows.Forms.DataGridView dataGridView4;
+        private BraviBex.LayoutGridView dataGridView1;
+        private BraviBex.LayoutGridView dataGridView2;
+        private BraviBex.LayoutGridView dataGridView3;
+        private BraviBex.LayoutGridView dataGridView4;
         private System.Windows.Forms.DataGridViewTextBoxColumn itemIDDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn itemNameDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn xLocDataGridViewTextBoxColumn;
