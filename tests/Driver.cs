@@ -20,12 +20,12 @@ namespace BraviBex.Tests
         private readonly Timer timer = new Timer { Interval = 50 };
         public DialogResult MessageAnswer = DialogResult.OK;
 
-        public Driver(string layout = "house.txt")
+        public Driver(string layout = "house.txt", bool clean = true)
         {
             Settings.Default.Reset();
             foreach (string file in Directory.GetFiles("Assets", "*Data*.xml"))
             {
-                if (!file.EndsWith("ItemListData.xml")) File.Delete(file);
+                if (clean && !file.EndsWith("ItemListData.xml")) File.Delete(file);
             }
             this.timer.Tick += this.Answer;
             this.timer.Start();
@@ -85,6 +85,13 @@ namespace BraviBex.Tests
         {
             object c = typeof(Form1).GetField(control, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(this.Form);
             if (c is ToolStripItem) ((ToolStripItem)c).PerformClick(); else ((Button)c).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Clicks a button of any form by its field name.</summary>
+        public static void Press(Form form, string button)
+        {
+            ((Button)form.GetType().GetField(button, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).PerformClick();
             Application.DoEvents();
         }
 
