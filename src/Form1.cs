@@ -410,6 +410,10 @@ namespace BraviBex
 			this.dataGridView1.Refresh();
 			this.saveToolStripMenuItem1.Enabled = true;
 			this.saveToolStripMenuItem.Enabled = true;
+			if (this.CheckForOffset(false) && MessageBox.Show("Offsets are stored for this house. Apply them?", "Offsets", MessageBoxButtons.YesNo) == DialogResult.Yes)
+			{
+				this.CheckForOffset(true);
+			}
 		}
 
 		private void saveToolStripMenuItem_Click(object sender, EventArgs e)

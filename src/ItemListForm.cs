@@ -10,7 +10,7 @@ namespace BraviBex
     /// </summary>
     public partial class ItemListForm : Form
     {
-        public object[] ItemArray;
+        public object[] ItemArray = new object[2];
 
         public ItemListForm(DataTable items)
         {
@@ -35,7 +35,7 @@ namespace BraviBex
         public void Pick(TextBox itemID, TextBox itemName)
         {
             this.OpenForEdit = false;
-            if (this.ShowDialog() == DialogResult.OK && this.ItemArray != null)
+            if (this.ShowDialog() == DialogResult.OK)
             {
                 itemID.Text = Convert.ToString(this.ItemArray[0]);
                 itemName.Text = Convert.ToString(this.ItemArray[1]);
@@ -46,7 +46,10 @@ namespace BraviBex
         {
             this.dataGridView1.EndEdit();
             DataGridViewRow row = this.dataGridView1.CurrentRow;
-            this.ItemArray = row == null || row.IsNewRow ? null : ((DataRowView)row.DataBoundItem).Row.ItemArray;
+            if (row != null && !row.IsNewRow)
+            {
+                this.ItemArray = ((DataRowView)row.DataBoundItem).Row.ItemArray;
+            }
         }
     }
 }
