@@ -95,6 +95,13 @@ namespace BraviBex.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Sets a text box's or combo box's text, or a check box, of any form by field name.</summary>
+        public static void Set(Form form, string field, object value)
+        {
+            object c = form.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+            if (c is CheckBox) ((CheckBox)c).Checked = (bool)value; else ((Control)c).Text = (string)value;
+        }
+
         public DataGridView Grid(int tab)
         {
             this.Get<TabControl>("tabControl1").SelectedIndex = tab;
@@ -117,6 +124,10 @@ namespace BraviBex.Tests
         public void Dispose()
         {
             this.timer.Stop();
+            foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+            {
+                f.Dispose();
+            }
             this.Form.Dispose();
             Settings.Default.Reset();
         }
