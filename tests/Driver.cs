@@ -49,7 +49,12 @@ namespace BraviBex.Tests
         /// <summary>Runs act on the next open form of type T, such as a dialog shown modally.</summary>
         public void When<T>(Action<T> act) where T : Form
         {
-            this.answers[typeof(T)] = f => act((T)f);
+            this.When(typeof(T), f => act((T)f));
+        }
+
+        public void When(Type form, Action<Form> act)
+        {
+            this.answers[form] = act;
         }
 
         private void Answer(object sender, EventArgs e)

@@ -1,4 +1,6 @@
 using System.Data;
+using System.Drawing;
+using System.Reflection;
 using System.IO;
 using System.Windows.Forms;
 using BraviBex.Properties;
@@ -36,7 +38,7 @@ namespace BraviBex.Tests
         }
 
         [Fact]
-        public void PickRenameAndRemoveGroup()
+        public void PickColourRenameAndRemoveGroup()
         {
             using (Driver d = new Driver())
             {
@@ -45,6 +47,14 @@ namespace BraviBex.Tests
                 ComboBox groups = d.Get<ComboBox>("cbGroup");
                 groups.SelectedIndex = 0;
                 Assert.Equal("ZoneItemID in (55327667)", d.Get<BindingSource>("bindingSourceGroups").Filter);
+                d.Get<ColorDialog>("colorDialog1").Color = Color.Red;
+                d.When(typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic), f => f.DialogResult = DialogResult.OK);
+                d.Call("lblColor_Click", null, null);
+                Assert.Equal(Color.Red.ToArgb(), d.Get<DataTable>("dtGroups").Rows[0]["Color"]);
+                Assert.Equal(Color.Red.ToArgb(), d.Grid(2).Rows[0].Cells[14].Value);
+                groups.SelectedIndex = 1;
+                groups.SelectedIndex = 0;
+                Assert.Equal(Color.Red.ToArgb(), d.Get<Label>("lblColor").BackColor.ToArgb());
                 d.When<inputForm1>(f => { f.tb1.Text = "Seat"; f.DialogResult = DialogResult.OK; });
                 d.Click("btnRenameGrp");
                 Assert.Equal("Seat", d.Get<DataTable>("dtGroups").Rows[0]["GroupName"]);

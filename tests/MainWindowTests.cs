@@ -152,6 +152,34 @@ namespace BraviBex.Tests
         }
 
         [Fact]
+        public void SettingsAreSavedAndKeepTheWindowOnTop()
+        {
+            using (Driver d = new Driver(null))
+            {
+                d.Click("settingsToolStripMenuItem");
+                Settings1 settings = System.Linq.Enumerable.Single(System.Linq.Enumerable.OfType<Settings1>(Application.OpenForms));
+                Driver.Set(settings, "cbTopMost", true);
+                Driver.Set(settings, "tbDiffFileOut", "out.txt");
+                Driver.Press(settings, "btnSave");
+                Settings.Default.Reload();
+                Assert.True(Settings.Default.TopMost);
+                Assert.Equal("out.txt", Settings.Default.DiffFileOut);
+                Assert.True(d.Form.TopMost);
+            }
+        }
+
+        [Fact]
+        public void TestButtonWarnsOnceAndHides()
+        {
+            using (Driver d = new Driver(null))
+            {
+                d.Click("btnTest");
+                Assert.Equal(new[] { "Hex" }, d.Messages.ToArray());
+                Assert.False(d.Get<Button>("btnTest").Visible);
+            }
+        }
+
+        [Fact]
         public void UpdateCheckReadsTheStandIn()
         {
             using (Driver d = new Driver(null))
