@@ -43,6 +43,7 @@ namespace BraviBex
             this.label2.AutoSize = true;
             this.label2.Text = "Text:";
             this.tbText.Location = new System.Drawing.Point(130, 41);
+            this.tbText.AcceptsReturn = true;
             this.tbText.Multiline = true;
             this.tbText.Size = new System.Drawing.Size(260, 80);
             this.label3.Location = new System.Drawing.Point(12, 130);
