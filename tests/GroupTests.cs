@@ -99,11 +99,13 @@ namespace BraviBex.Tests
         }
 
         [Fact]
-        public void GroupMovesFromHelperToHelperThenRotateAndScale()
+        public void GroupMovesOnTheGroupsTab()
         {
             using (Driver d = new Driver())
             {
-                DataGridView grid = d.Select(0, "Bench, oak");
+                CreateGroup(d, "Bench", "Bench, oak");
+                d.Select(0);
+                DataGridView grid = d.Select(2, "Bench, oak");
                 d.Get<TextBox>("HelperString1").Text = "1111";
                 d.Get<TextBox>("HelperString2").Text = "2321080026";
                 d.Click("ModgrpBTN");
@@ -112,17 +114,17 @@ namespace BraviBex.Tests
                 Driver.Press(moves, "btnToHelper");
                 Assert.Equal("108.44599915", moves.P2PyeTB.Text);
                 Driver.Press(moves, "btnMove");
-                Assert.Equal(-0.44999999m, grid.Rows[1].Cells[2].Value);
-                Assert.Equal(108.44599915m, grid.Rows[1].Cells[4].Value);
+                Assert.Equal(-0.44999999m, grid.Rows[0].Cells[2].Value);
+                Assert.Equal(108.44599915m, grid.Rows[0].Cells[4].Value);
                 moves.RgrpXTB.Text = "-0.44999999";
                 moves.RgrpYTB.Text = "100.44599915";
                 moves.RgrpAMTTB.Text = "90";
                 Driver.Press(moves, "btnRotate");
-                Assert.Equal(-8.44999999m, grid.Rows[1].Cells[2].Value);
-                Assert.Equal(100.44599915m, grid.Rows[1].Cells[4].Value);
-                Assert.Equal(-90m, grid.Rows[1].Cells[5].Value);
+                Assert.Equal(-8.44999999m, grid.Rows[0].Cells[2].Value);
+                Assert.Equal(100.44599915m, grid.Rows[0].Cells[4].Value);
+                Assert.Equal(-90m, grid.Rows[0].Cells[5].Value);
                 Driver.Press(moves, "btnScale");
-                Assert.Equal(1.1m, grid.Rows[1].Cells[8].Value);
+                Assert.Equal(1.1m, grid.Rows[0].Cells[8].Value);
             }
         }
     }

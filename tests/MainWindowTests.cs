@@ -36,6 +36,22 @@ namespace BraviBex.Tests
         }
 
         [Fact]
+        public void ReorderedBuildIsSavedHighestFirst()
+        {
+            using (Driver d = new Driver())
+            {
+                d.Click("reOrderbuild");
+                string copy = Path.GetTempFileName();
+                d.Get<SaveFileDialog>("saveFileDialog1").FileName = copy;
+                d.Call("saveFileDialog1_FileOk", null, null);
+                string[] lines = File.ReadAllLines(copy);
+                Assert.StartsWith("2321080026,55327665,", lines[3]);
+                Assert.StartsWith("1111,55327667,", lines[4]);
+                Assert.StartsWith("2321080026,55327666,", lines[5]);
+            }
+        }
+
+        [Fact]
         public void SaveGroupWritesOnlyItsRowsToTheRememberedFile()
         {
             using (Driver d = new Driver())
