@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using BraviBex.Properties;
@@ -59,7 +60,7 @@ namespace BraviBex.Tests
 
         private void Answer(object sender, EventArgs e)
         {
-            foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+            foreach (Form f in new List<Form>(Application.OpenForms.Cast<Form>()))
             {
                 Action<Form> act;
                 if (f.GetType().Name == "MessageBoxForm")
@@ -129,20 +130,11 @@ namespace BraviBex.Tests
         public void Dispose()
         {
             this.timer.Stop();
-            foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+            foreach (Form f in new List<Form>(Application.OpenForms.Cast<Form>()))
             {
                 f.Dispose();
             }
             this.Form.Dispose();
             Settings.Default.Reset();
         }
-    }
-
-    static class FormsExtensions
-    {
-        public static IEnumerable<Form> Cast(this FormCollection forms)
-        {
-            foreach (Form f in forms) yield return f;
-        }
-    }
 }
