@@ -137,4 +137,5 @@ namespace BraviBex.Tests
             this.Form.Dispose();
             Settings.Default.Reset();
         }
+    }
 }
