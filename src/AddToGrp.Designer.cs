@@ -18,7 +18,7 @@ namespace BraviBex
         private void InitializeComponent()
         {
             this.label1 = new System.Windows.Forms.Label();
-            this.cbGroup = new System.Windows.Forms.ComboBox();
+            this.cbGroup = new BraviBex.GroupComboBox();
             this.btnOK = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -60,7 +60,7 @@ namespace BraviBex
         #endregion
 
         private System.Windows.Forms.Label label1;
-        public System.Windows.Forms.ComboBox cbGroup;
+        public BraviBex.GroupComboBox cbGroup;
         private System.Windows.Forms.Button btnOK;
         private System.Windows.Forms.Button btnCancel;
     }

@@ -742,7 +742,7 @@ namespace BraviBex
                 {
                     SaveBTN.Text = "Save Group"; dataGridView3.ResumeLayout();
                     dataGridView3.ScrollBars = ScrollBars.Both;
-                    dataGridView1.SuspendLayout(); dataGridView3.SuspendLayout(); dataGridView4.SuspendLayout();
+                    dataGridView1.SuspendLayout(); dataGridView2.SuspendLayout(); dataGridView4.SuspendLayout();
                 }
                 if (tabControl1.SelectedIndex == 3)
                 {

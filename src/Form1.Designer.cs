@@ -90,7 +90,7 @@ namespace BraviBex
             this.button1 = new System.Windows.Forms.Button();
             this.btnTest = new System.Windows.Forms.Button();
             this.label3 = new System.Windows.Forms.Label();
-            this.cbGroup = new System.Windows.Forms.ComboBox();
+            this.cbGroup = new BraviBex.GroupComboBox();
             this.lblColor = new System.Windows.Forms.Label();
             this.btnRenameGrp = new System.Windows.Forms.Button();
             this.btnRemGrp = new System.Windows.Forms.Button();
@@ -1226,7 +1226,7 @@ namespace BraviBex
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.Button btnTest;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.ComboBox cbGroup;
+        private BraviBex.GroupComboBox cbGroup;
         private System.Windows.Forms.Label lblColor;
         private System.Windows.Forms.Button btnRenameGrp;
         private System.Windows.Forms.Button btnRemGrp;

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace BraviBex
@@ -8,14 +9,68 @@ namespace BraviBex
     /// the first row reaches an empty grid; under .NET that happens only once the user edits the
     /// placeholder. The row is started only in that case here, so the placeholder stays a
     /// placeholder on both.
+    /// Under Mono a grid also raises DataBindingComplete only when it is first shown, where .NET
+    /// raises it after each change of its data; here it is raised once after each batch of
+    /// changes and once the grid has its window, when the program is next idle, so a large
+    /// layout still opens at once.
+    /// Each tab change suspends the layout of the hidden grids again, and Mono neither lays out
+    /// nor places the scroll bars of a grid whose layout stays suspended while it is shown; so a
+    /// grid's layout is suspended once however often that is asked, and one resume lays it out.
     /// </summary>
     public class LayoutGridView : DataGridView
     {
+        private bool bindingCompletePending;
+        private bool layoutSuspended;
+
+        public new void SuspendLayout()
+        {
+            if (!this.layoutSuspended)
+            {
+                this.layoutSuspended = true;
+                base.SuspendLayout();
+            }
+        }
+
+        public new void ResumeLayout()
+        {
+            if (this.layoutSuspended)
+            {
+                this.layoutSuspended = false;
+                base.ResumeLayout();
+            }
+        }
+
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
         {
             if (this.IsCurrentCellInEditMode)
             {
                 base.OnUserAddedRow(e);
+            }
+        }
+
+        protected override void OnDataSourceChanged(System.EventArgs e)
+        {
+            base.OnDataSourceChanged(e);
+            ((IBindingList)this.DataSource).ListChanged += this.DataListChanged;
+        }
+
+        protected override void OnHandleCreated(System.EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            this.DataListChanged(this, null);
+        }
+
+        private void DataListChanged(object sender, ListChangedEventArgs e)
+        {
+            Control top = this.TopLevelControl;
+            if (!this.bindingCompletePending && top != null && top.IsHandleCreated)
+            {
+                this.bindingCompletePending = true;
+                this.BeginInvoke(new MethodInvoker(() =>
+                {
+                    this.bindingCompletePending = false;
+                    this.OnDataBindingComplete(new DataGridViewBindingCompleteEventArgs(ListChangedType.Reset));
+                }));
             }
         }
     }

@@ -25,6 +25,8 @@ namespace BraviBex.Tests
                 CreateGroup(d, "Bench", "Bench, oak");
                 Assert.Equal(2, d.Get<TabControl>("tabControl1").SelectedIndex);
                 Assert.Equal(1, d.Grid(2).Rows.Count - 1);
+                CreateGroup(d, "Tiles", "Tile of Stone");
+                d.Get<ComboBox>("cbGroup").SelectedIndex = 0;
                 d.Select(0, "Tile of Stone");
                 d.When<AddToGrp>(g => { g.cbGroup.SelectedIndex = 0; g.DialogResult = DialogResult.OK; });
                 d.Click("addToGroupToolStripMenuItem");
@@ -52,6 +54,7 @@ namespace BraviBex.Tests
                 d.Call("lblColor_Click", null, null);
                 Assert.Equal(Color.Red.ToArgb(), d.Get<DataTable>("dtGroups").Rows[0]["Color"]);
                 Assert.Equal(Color.Red.ToArgb(), d.Grid(2).Rows[0].Cells[14].Value);
+                Assert.Equal(Color.Red.ToArgb(), d.Grid(0).Rows[1].DefaultCellStyle.BackColor.ToArgb());
                 groups.SelectedIndex = 1;
                 groups.SelectedIndex = 0;
                 Assert.Equal(Color.Red.ToArgb(), d.Get<Label>("lblColor").BackColor.ToArgb());

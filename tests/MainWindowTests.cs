@@ -13,8 +13,10 @@ namespace BraviBex.Tests
         [Fact]
         public void OpenFillsMainAndCrate()
         {
-            using (Driver d = new Driver())
+            using (Driver d = new Driver(null))
             {
+                Assert.Equal("Main 0", d.Get<TabPage>("tpMain").Text);
+                d.Open("house.txt");
                 Assert.Equal(2, d.Grid(0).Rows.Count - 1);
                 Assert.Equal(1, d.Grid(1).Rows.Count - 1);
                 Assert.Equal("4161917231,home_example_house ", d.Get<Label>("Header2lbl").Text);
@@ -119,6 +121,8 @@ namespace BraviBex.Tests
                 d.Select(0, "Bench, oak");
                 d.Click("moveToCrateToolStripMenuItem");
                 Assert.Equal(2, d.Grid(1).Rows.Count - 1);
+                Assert.Equal("Main 1", d.Get<TabPage>("tpMain").Text);
+                Assert.Equal("Crate 2", d.Get<TabPage>("tpCrate").Text);
                 d.Click("delCrate");
                 Assert.Single(d.Get<DataTable>("dataTable1").Select());
                 Assert.Equal(0, d.Grid(1).Rows.Count - 1);
