@@ -523,7 +523,7 @@ namespace BraviBex
                 if (currZone == 999999 || currZone < 0)
                 {
                     currZone = GetReplacementUID(currUID);
-                    if (currZone != 999999 || currUID < 0)
+                    if (currZone != -1 || currUID < 0)
                     {
                         dataTable1.Rows[i][ZoneItemID] = currZone;
                     }

@@ -468,7 +468,7 @@ namespace BraviBex
                         }
                         else
                         {
-                            this.dataTable1.Rows.Add(new object[] { Tiles1.ItemID, Tiles1.ItemName, ItemX, ItemZ, ItemY, this.CheckAngle(Tiles1.SRotZ), this.CheckAngle(Tiles1.SRotY), this.CheckAngle(Tiles1.SRotX), Tiles1.ItemScale, false, "Added By Create tile YZ", NewUID });
+                            this.dataTable1.Rows.Add(new object[] { Tiles1.ItemID, Tiles1.ItemName, ItemX, ItemZ, ItemY, this.CheckAngle(Tiles1.SRotZ), this.CheckAngle(Tiles1.SRotX), this.CheckAngle(Tiles1.SRotY), Tiles1.ItemScale, false, "Added By Create tile YZ", NewUID });
                             if (UIDList == "")
                             {
                                 UIDList = NewUID.ToString();

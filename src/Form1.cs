@@ -131,11 +131,11 @@ namespace BraviBex
 			catch
 			{
 			}
-			// The backup path is relative to the working directory, while the write below uses the
-			// executable's folder. The two match only when both folders are the same.
-			if (File.Exists("Assets\\GroupsDataV2.xml"))
+			// The backup is taken of the file written below, in the executable's folder.
+			string assets = Path.GetDirectoryName(Application.ExecutablePath) + "\\Assets\\";
+			if (File.Exists(assets + "GroupsDataV2.xml"))
 			{
-				File.Copy("Assets\\GroupsDataV2.xml", "Assets\\GroupsDataV2_backup.xml", true);
+				File.Copy(assets + "GroupsDataV2.xml", assets + "GroupsDataV2_backup.xml", true);
 			}
 			this.dtGroups.AcceptChanges();
 			try
@@ -248,9 +248,10 @@ namespace BraviBex
 					}
 				}
 			}
-			if (File.Exists("Assets\\NotesData.xml"))
+			string assets = Path.GetDirectoryName(Application.ExecutablePath) + "\\Assets\\";
+			if (File.Exists(assets + "NotesData.xml"))
 			{
-				File.Copy("Assets\\NotesData.xml", "Assets\\NotesData_backup.xml", true);
+				File.Copy(assets + "NotesData.xml", assets + "NotesData_backup.xml", true);
 			}
 			try
 			{
@@ -910,9 +911,11 @@ namespace BraviBex
 		private void reOrderbuild_Click(object sender, EventArgs e)
 		{
 			this.dataView1.Sort = "zLoc DESC";
-			// This replaces the field with a new sorted table. Controls bound to the old table
-			// still show the old order.
-			this.dataTable1 = this.dataView1.ToTable();
+			// The sorted rows are put back into the bound table itself, so the grids, later edits
+			// and the save all use that one table.
+			DataTable sorted = this.dataView1.ToTable();
+			this.dataTable1.Clear();
+			this.dataTable1.Merge(sorted);
 			this.dataGridView1.Refresh();
 		}
 

@@ -77,6 +77,8 @@ namespace BraviBex.Tests
             {
                 CobjTiles tiles = Open<CobjTiles>(d, "tileAreaToolStripMenuItem");
                 Driver.Set(tiles, "tbItemID", "1111");
+                Driver.Set(tiles, "tbSRotX", "10");
+                Driver.Set(tiles, "tbSRotY", "20");
                 string[] expected = { "0,0,1", "1,0,0", "0,1,0", "1,0,0", "0,1,0", "0,0,1" };
                 for (int plane = 0; plane < 3; plane++)
                 {
@@ -84,6 +86,8 @@ namespace BraviBex.Tests
                     Driver.Press(tiles, "btnCreate");
                     Assert.Equal(expected[2 * plane], Where(d, -2 - 4 * plane));
                     Assert.Equal(expected[2 * plane + 1], Where(d, -3 - 4 * plane));
+                    DataRow row = d.Get<DataTable>("dataTable1").Select("ZoneItemID = " + (-2 - 4 * plane))[0];
+                    Assert.Equal("10,20", row["zRot"] + "," + row["yRot"]);
                 }
                 tiles.Close();
             }

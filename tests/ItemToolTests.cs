@@ -129,9 +129,12 @@ namespace BraviBex.Tests
             {
                 d.Select(0, "Bench, oak");
                 d.Click("dupBTN");
+                d.Select(0, "Bench, oak");
+                d.Click("dupBTN");
                 d.When<ReplaceUIDs>(r => { r.TbFile.Text = Driver.Data("house2.txt"); r.DialogResult = DialogResult.OK; });
                 d.Click("replaceTmpUIDsToolStripMenuItem");
                 Assert.Equal(2, d.Get<DataTable>("dataTable1").Select("ItemID = 1111 AND ZoneItemID = 99 OR ZoneItemID = 55327667").Length);
+                Assert.Equal(2, d.Get<DataTable>("dataTable1").Select("ZoneItemID IN (-2, -3)").Length);
             }
         }
 

@@ -43,12 +43,15 @@ namespace BraviBex.Tests
             using (Driver d = new Driver())
             {
                 d.Click("reOrderbuild");
+                d.Select(0, "Bench, oak");
+                d.Get<TextBox>("MoveAmtTB").Text = "2";
+                d.Click("btnN");
                 string copy = Path.GetTempFileName();
                 d.Get<SaveFileDialog>("saveFileDialog1").FileName = copy;
                 d.Call("saveFileDialog1_FileOk", null, null);
                 string[] lines = File.ReadAllLines(copy);
                 Assert.StartsWith("2321080026,55327665,", lines[3]);
-                Assert.StartsWith("1111,55327667,", lines[4]);
+                Assert.StartsWith("1111,55327667,4.00000000,5.00000000,4.00000000,", lines[4]);
                 Assert.StartsWith("2321080026,55327666,", lines[5]);
             }
         }
