@@ -11,5 +11,11 @@ namespace BraviBex
             this.lblProduct.Text = Application.ProductName;
             this.lblVersion.Text = "Version " + Assembly.GetExecutingAssembly().GetName().Version;
         }
+
+        /// <summary>The window is shown without a dialog loop, so OK closes it itself.</summary>
+        private void btnOK_Click(object sender, System.EventArgs e)
+        {
+            this.Close();
+        }
     }
 }

@@ -24,7 +24,6 @@ namespace BraviBex
         {
             this.InitializeComponent();
             this.GroupMoves = new GroupMovesForm(this);
-            this.ItemList = new ItemListForm(this.dtItemsList);
         }
 
         private void Form1_Load(object sender, EventArgs e)
@@ -48,6 +47,9 @@ namespace BraviBex
             }
             this.GetFontList();
             this.importStandardItemsList();
+            // The list is bound once it is read, so that its first item, not the new-row line, is
+            // the current row.
+            this.ItemList = new ItemListForm(this.dtItemsList);
             this.resetcols();
             this.TopMost = Settings.Default.TopMost;
             this.dataGridView1.DoubleBuffered(Settings.Default.UseDoubleBuffer);

@@ -17,7 +17,7 @@ namespace BraviBex
 
         private void InitializeComponent()
         {
-            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.dataGridView1 = new BraviBex.LayoutGridView();
             this.btnOK = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
@@ -58,7 +58,7 @@ namespace BraviBex
 
         #endregion
 
-        private System.Windows.Forms.DataGridView dataGridView1;
+        private BraviBex.LayoutGridView dataGridView1;
         private System.Windows.Forms.Button btnOK;
         private System.Windows.Forms.Button btnCancel;
     }

@@ -15,7 +15,8 @@ namespace BraviBex
         public ItemListForm(DataTable items)
         {
             this.InitializeComponent();
-            this.dataGridView1.DataSource = items;
+            // A LayoutGridView follows the changes of a list that reports them, as a DataView does.
+            this.dataGridView1.DataSource = items.DefaultView;
         }
 
         public bool OpenForEdit
@@ -45,6 +46,8 @@ namespace BraviBex
         private void btnOK_Click(object sender, EventArgs e)
         {
             this.dataGridView1.EndEdit();
+            // A row typed into the new-row line is committed to the table.
+            this.BindingContext[this.dataGridView1.DataSource].EndCurrentEdit();
             DataGridViewRow row = this.dataGridView1.CurrentRow;
             if (row != null && !row.IsNewRow)
             {

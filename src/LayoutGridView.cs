@@ -4,11 +4,12 @@ using System.Windows.Forms;
 namespace BraviBex
 {
     /// <summary>
-    /// The layout grids. Under Mono a grid starts a new data row as soon as its new-row
-    /// placeholder becomes the current row, even when code only moves the current cell there or
-    /// the first row reaches an empty grid; under .NET that happens only once the user edits the
-    /// placeholder. The row is started only in that case here, so the placeholder stays a
-    /// placeholder on both.
+    /// The layout grids and the item list. Under Mono a grid starts a new data row as soon as its
+    /// new-row placeholder becomes the current row, even when code only moves the current cell
+    /// there or the first row reaches an empty grid, and a key typed there then edits the
+    /// placeholder itself; under .NET the row is started once the user edits the placeholder.
+    /// The row is started only in that case here, and before a key starts an edit there, so the
+    /// placeholder stays a placeholder on both and a typed row is kept.
     /// Under Mono a grid also raises DataBindingComplete only when it is first shown, where .NET
     /// raises it after each change of its data; here it is raised once after each batch of
     /// changes and once the grid has its window, when the program is next idle, so a large
@@ -46,6 +47,22 @@ namespace BraviBex
             {
                 base.OnUserAddedRow(e);
             }
+        }
+
+        protected override bool ProcessKeyEventArgs(ref Message m)
+        {
+            DataGridViewCell cell = this.CurrentCell;
+            if (cell != null && cell.OwningRow.IsNewRow && !this.IsCurrentCellInEditMode
+                && cell.KeyEntersEditMode(new KeyEventArgs((Keys)m.WParam.ToInt32() | Control.ModifierKeys)))
+            {
+                int rows = this.Rows.Count;
+                base.OnUserAddedRow(new DataGridViewRowEventArgs(cell.OwningRow));
+                if (this.Rows.Count > rows)
+                {
+                    this.CurrentCell = this.Rows[this.NewRowIndex - 1].Cells[cell.ColumnIndex];
+                }
+            }
+            return base.ProcessKeyEventArgs(ref m);
         }
 
         protected override void OnDataSourceChanged(System.EventArgs e)

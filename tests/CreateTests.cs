@@ -50,12 +50,7 @@ namespace BraviBex.Tests
             using (Driver d = new Driver())
             {
                 CobjSpiral spiral = Open<CobjSpiral>(d, "createShapesToolStripMenuItem");
-                d.When<ItemListForm>(f =>
-                {
-                    DataGridView list = (DataGridView)f.Controls["dataGridView1"];
-                    list.CurrentCell = list.Rows[0].Cells[0];
-                    Driver.Press(f, "btnOK");
-                });
+                d.When<ItemListForm>(f => Driver.Press(f, "btnOK"));
                 Driver.Press(spiral, "btnPick");
                 Driver.Set(spiral, "tbNumSteps", "3");
                 Driver.Set(spiral, "cbRepUID", true);

@@ -1,6 +1,8 @@
+using System;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BraviBex.Properties;
 using Xunit;
@@ -138,23 +140,44 @@ namespace BraviBex.Tests
             }
         }
 
+        /// <summary>Types text into the grid's current cell: the first key starts the edit, as a real key does.</summary>
+        private static void TypeKeys(DataGridView grid, string text)
+        {
+            Message key = Message.Create(grid.Handle, 0x102, (IntPtr)text[0], IntPtr.Zero);
+            typeof(DataGridView).GetMethod("ProcessKeyEventArgs", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { key });
+            grid.EditingControl.Text = text;
+        }
+
         [Fact]
         public void ItemListIsEditedAndSavedOnClose()
         {
             string saved = File.ReadAllText("Assets/ItemListData.xml");
-            using (Driver d = new Driver(null))
+            try
             {
-                d.When<ItemListForm>(f =>
+                using (Driver d = new Driver(null))
                 {
-                    Assert.True(f.OpenForEdit);
-                    ((DataTable)((DataGridView)f.Controls["dataGridView1"]).DataSource).Rows.Add("42", "Lamp");
-                    Driver.Press(f, "btnOK");
-                });
-                d.Click("button1");
-                d.Form.Close();
-                Assert.Contains("<ItemName>Lamp</ItemName>", File.ReadAllText("Assets/ItemListData.xml"));
+                    d.When<ItemListForm>(f =>
+                    {
+                        Assert.True(f.OpenForEdit);
+                        DataGridView list = (DataGridView)f.Controls["dataGridView1"];
+                        list.CurrentCell = list.Rows[list.NewRowIndex].Cells[0];
+                        TypeKeys(list, "42");
+                        Message tab = Message.Create(list.EditingControl.Handle, 0x100, (IntPtr)Keys.Tab, IntPtr.Zero);
+                        list.EditingControl.PreProcessMessage(ref tab);
+                        TypeKeys(list, "Lamp");
+                        Driver.Press(f, "btnOK");
+                    });
+                    d.Click("button1");
+                    d.Form.Close();
+                    Assert.Contains("<ItemID>42</ItemID>", File.ReadAllText("Assets/ItemListData.xml"));
+                    Assert.Contains("<ItemName>Lamp</ItemName>", File.ReadAllText("Assets/ItemListData.xml"));
+                    Assert.Equal(2, d.Get<DataTable>("dtItemsList").Rows.Count);
+                }
             }
-            File.WriteAllText("Assets/ItemListData.xml", saved);
+            finally
+            {
+                File.WriteAllText("Assets/ItemListData.xml", saved);
+            }
         }
     }
 }

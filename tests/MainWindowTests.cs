@@ -203,6 +203,18 @@ namespace BraviBex.Tests
         }
 
         [Fact]
+        public void AboutClosesOnOk()
+        {
+            using (Driver d = new Driver(null))
+            {
+                d.Click("aboutToolStripMenuItem");
+                About about = System.Linq.Enumerable.Single(System.Linq.Enumerable.OfType<About>(Application.OpenForms));
+                Driver.Press(about, "btnOK");
+                Assert.Empty(System.Linq.Enumerable.OfType<About>(Application.OpenForms));
+            }
+        }
+
+        [Fact]
         public void UpdateCheckReadsTheStandIn()
         {
             using (Driver d = new Driver(null))
