@@ -140,7 +140,7 @@ namespace BraviBex
 			this.dtGroups.AcceptChanges();
 			try
 			{
-				this.dataSetGroups.WriteXml(Path.GetDirectoryName(Application.ExecutablePath) + "\\Assets\\GroupsDataV2.xml");
+				this.dataSetGroups.WriteXml(assets + "GroupsDataV2.xml");
 			}
 			catch
 			{
@@ -255,7 +255,7 @@ namespace BraviBex
 			}
 			try
 			{
-				dtNotes.WriteXml(Path.GetDirectoryName(Application.ExecutablePath) + "\\Assets\\NotesData.xml");
+				dtNotes.WriteXml(assets + "NotesData.xml");
 			}
 			catch
 			{
