@@ -202,17 +202,13 @@ namespace BraviBex
                             decimal y = (decimal)row.Cells[4].Value;
 
                             if (x <= minx)
-                            {
                                 minx = x;
 
-                                if (z <= minz)
-                                {
-                                    minz = z;
+                            if (z <= minz)
+                                minz = z;
 
-                                    if (y < miny)
-                                    { miny = y; }
-                                }
-                            }
+                            if (y < miny)
+                            { miny = y; }
                             cnt++;
                         }
                     }
@@ -248,7 +244,7 @@ namespace BraviBex
                                     s = (decimal)0.01;
                                 }
 
-                                if (xn != minx && zn != minz && yn != miny)
+                                if (xn != minx || zn != minz || yn != miny)
                                 {
                                     xd = (xn - minx) / currscale;
                                     zd = (zn - minz) / currscale;
@@ -465,7 +461,7 @@ namespace BraviBex
                 if (row == null)
                 {
                     dtGroups.Rows.Add(new object[] { grpname, newsrc });
-                    bindingSourceGroups.Filter = "ZoneItemID in (" + newsrc + ")";
+                    bindingSourceGroups.Filter = GroupFilter(newsrc);
                     cbGroup.Text = grpname;
                     tabControl1.SelectedIndex = 2;
                 }
@@ -632,6 +628,12 @@ namespace BraviBex
             this.TopMost = BraviBex.Properties.Settings.Default.TopMost;
         }
 
+        // "in ()" is no valid filter, so an empty group shows no rows, as "ZoneItemID = 0" does.
+        private string GroupFilter(string UIDList)
+        {
+            return UIDList == "" ? "ZoneItemID = 0" : "ZoneItemID in (" + UIDList + ")";
+        }
+
         private void AddUIDtoCurrentGroup(decimal UID)
         {
             string currgrp = cbGroup.SelectedValue.ToString();
@@ -688,7 +690,7 @@ namespace BraviBex
                     checkRow[1] = newGroup;
                 }
 
-                bindingSourceGroups.Filter = "ZoneItemID in (" + cbGroup.SelectedValue.ToString() + ")";
+                bindingSourceGroups.Filter = GroupFilter(cbGroup.SelectedValue.ToString());
                 dataGridView3.CurrentCell = dataGridView3.Rows[0].Cells[0];
                 dataGridView1.Update();
                 dataSet1.AcceptChanges();
@@ -721,10 +723,10 @@ namespace BraviBex
                 if (cbGroup.Text != "")
                 {
                     cbGroup.SelectedIndex = 0;
-                    bindingSourceGroups.Filter = "ZoneItemID in (" + cbGroup.SelectedValue.ToString() + ")";
+                    bindingSourceGroups.Filter = GroupFilter(cbGroup.SelectedValue.ToString());
                 }
 
-                string[] Zone = Header2lbl.Text.Split(",".ToArray());
+                string[] Zone = Header3lbl.Text.Split(",".ToArray());
                 DataRow rowCheck = dtZones.Rows.Find(Zone[0]);
                 if (rowCheck != null)
                 {
@@ -735,7 +737,7 @@ namespace BraviBex
                         if (row.ItemArray[1].ToString() == currGrp && ZoneString == row.ItemArray[0].ToString())
                         {
                             row.Delete();
-                            return;
+                            break;
                         }
                     }
                 }
@@ -765,7 +767,7 @@ namespace BraviBex
         {
             if (cbGroup.SelectedValue != null)
             {
-                bindingSourceGroups.Filter = "ZoneItemID in (" + cbGroup.SelectedValue.ToString() + ")";
+                bindingSourceGroups.Filter = GroupFilter(cbGroup.SelectedValue.ToString());
                 dataGridView3.Refresh();
                 int idx = cbGroup.SelectedIndex;
                 cbGroup.Refresh();
@@ -902,6 +904,7 @@ namespace BraviBex
                     bindingSourceGroups.Filter = "ZoneItemID in (" + currGroup + ")";
                     tabControl1.SelectedIndex = 2;
                 }
+                f3.Dispose();
                 this.TopMost = BraviBex.Properties.Settings.Default.TopMost;
             }
             else
@@ -932,7 +935,10 @@ namespace BraviBex
                 {
                     UpdateGroupName(cbGroup.SelectedIndex, f2.tb1.Text, cbGroup.Text);
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Rename Group");
+                }
             }
             f2.Dispose();
         }

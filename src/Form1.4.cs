@@ -635,7 +635,8 @@ namespace BraviBex
 
         private void lblColor_Click(object sender, EventArgs e)
         {
-           if (colorDialog1.ShowDialog() == DialogResult.OK)
+           // With no group chosen there is no row to take the colour.
+           if (colorDialog1.ShowDialog() == DialogResult.OK && cbGroup.SelectedIndex >= 0)
             {
                 lblColor.BackColor = colorDialog1.Color;
                 // The combo index is used as the row index, so it assumes cbGroup lists dtGroups
@@ -688,6 +689,13 @@ namespace BraviBex
         /// </summary>
         private void backgroundWorkerDiff_DoWork(object sender, DoWorkEventArgs e)
         {
+            // The bound tables, binding sources and filters belong to the UI thread, so the work
+            // is run there.
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new DoWorkEventHandler(this.backgroundWorkerDiff_DoWork), sender, e);
+                return;
+            }
             string tempuidlist="";
             int UIDcount = 0;
             string DoIns = e.Argument.ToString();
@@ -763,13 +771,13 @@ namespace BraviBex
                 {
                     this.dataTable1.EndLoadData();
                 }
-                this.Compare1.Clear();
-                this.Compare2.Clear();
-                this.bindingSourceMain.ResumeBinding();
-                this.bindingSourceGroups.ResumeBinding();
-                this.bindingSourceCrate.ResumeBinding();
-                this.bindingSourceDiff.ResumeBinding();
             }
+            this.Compare1.Clear();
+            this.Compare2.Clear();
+            this.bindingSourceMain.ResumeBinding();
+            this.bindingSourceGroups.ResumeBinding();
+            this.bindingSourceCrate.ResumeBinding();
+            this.bindingSourceDiff.ResumeBinding();
         }
 
         private void backgroundWorkerDiff_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -871,12 +879,12 @@ namespace BraviBex
                 {
                     this.dataTable1.EndLoadData();
                 }
-                this.Compare1.Clear();
-                this.Compare2.Clear();
-                this.bindingSourceMain.ResumeBinding();
-                this.bindingSourceGroups.ResumeBinding();
-                this.bindingSourceCrate.ResumeBinding();
             }
+            this.Compare1.Clear();
+            this.Compare2.Clear();
+            this.bindingSourceMain.ResumeBinding();
+            this.bindingSourceGroups.ResumeBinding();
+            this.bindingSourceCrate.ResumeBinding();
             // This restores the form state whether or not any differences were found.
             try
             {

@@ -461,10 +461,11 @@ namespace BraviBex
 		{
 			Version version = null;
 			string text = "";
+			XmlTextReader xmlTextReader = null;
 			try
 			{
 				string text2 = "http://updates.example/Install/AppVer.xml";
-				XmlTextReader xmlTextReader = new XmlTextReader(text2);
+				xmlTextReader = new XmlTextReader(text2);
 				xmlTextReader.XmlResolver = null;
 				xmlTextReader.MoveToContent();
 				string text3 = "";
@@ -507,6 +508,14 @@ namespace BraviBex
 			catch (Exception)
 			{
 				MessageBox.Show("Problem Parsing File", "Updater");
+			}
+			finally
+			{
+				// The reader and its connection are closed when the download or parse fails too.
+				if (xmlTextReader != null)
+				{
+					xmlTextReader.Close();
+				}
 			}
 			Version version2 = global::System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
 			// If the download failed, version is null. CompareTo then returns a positive value, so
@@ -745,10 +754,9 @@ namespace BraviBex
 													if (!replaceItems.cbLeaveItem.Checked)
 													{
 														// Renames the old ID inside the group's comma
-														// string. This is a plain text replace, so it also
-														// hits any longer ID that contains the old one as a
-														// substring.
-														text3 = text3.Replace(num2.ToString(), text6.ToString());
+														// string. The commas around each ID keep a longer
+														// ID that contains the old one unchanged.
+														text3 = ("," + text3 + ",").Replace("," + num2 + ",", "," + text6 + ",").Trim(',');
 													}
 													else
 													{
@@ -775,7 +783,7 @@ namespace BraviBex
 									}
 									if (grid.Name == "dataGridView3")
 									{
-										text3 = text3.Replace(num2.ToString(), fakeUID.ToString());
+										text3 = ("," + text3 + ",").Replace("," + num2 + ",", "," + fakeUID + ",").Trim(',');
 									}
 									this.dataTable1.AcceptChanges();
 									// The fake IDs count downward and the next value is saved
@@ -796,7 +804,7 @@ namespace BraviBex
 								this.dataTable1.AcceptChanges();
 								if (grid.Name == "dataGridView3")
 								{
-									text3 = text3.Replace(num2.ToString(), fakeUID.ToString());
+									text3 = ("," + text3 + ",").Replace("," + num2 + ",", "," + fakeUID + ",").Trim(',');
 								}
 								Settings.Default.FakeUID = fakeUID - 1m;
 								Settings.Default.Save();

@@ -1,5 +1,6 @@
 using System.Data;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using BraviBex.Properties;
 using Xunit;
@@ -20,6 +21,20 @@ namespace BraviBex.Tests
                 Assert.Equal("Diff group 1", d.Get<ComboBox>("cbGroup").Text);
                 Assert.Equal("55327667", d.Get<DataTable>("dtGroups").Rows[0]["GroupString"]);
                 Assert.Equal(1, d.Grid(2).Rows.Count - 1);
+                d.When<CreateDiffForm>(f => { f.ComparefileTB.Text = Driver.Data("house.txt"); Driver.Press(f, "btnOK"); });
+                d.Click("btnDiff");
+                Assert.False(d.Get<BindingSource>("bindingSourceMain").IsBindingSuspended);
+            }
+        }
+
+        private static void ReDiff(Driver d, string file)
+        {
+            Settings.Default.NewDiffFile = Driver.Data(file);
+            d.Click("ReDiffBTN");
+            for (int i = 0; i < 200 && !d.Form.Enabled; i++)
+            {
+                Thread.Sleep(10);
+                Application.DoEvents();
             }
         }
 
@@ -28,15 +43,15 @@ namespace BraviBex.Tests
         {
             using (Driver d = new Driver())
             {
-                Settings.Default.NewDiffFile = Driver.Data("house2.txt");
-                d.Click("ReDiffBTN");
-                for (int i = 0; i < 200 && !d.Form.Enabled; i++)
-                {
-                    System.Threading.Thread.Sleep(10);
-                    Application.DoEvents();
-                }
+                int ui = Thread.CurrentThread.ManagedThreadId;
+                bool offThread = false;
+                d.Get<BindingSource>("bindingSourceDiff").ListChanged += (s, e) => offThread |= Thread.CurrentThread.ManagedThreadId != ui;
+                ReDiff(d, "house2.txt");
                 Assert.Equal("ZoneItemID in (55327667)", d.Get<BindingSource>("bindingSourceDiff").Filter);
+                Assert.False(offThread);
                 Assert.Equal("Bench, oak", d.Grid(3).Rows[0].Cells[1].Value);
+                ReDiff(d, "house.txt");
+                Assert.False(d.Get<BindingSource>("bindingSourceDiff").IsBindingSuspended);
             }
         }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Drawing;
 using System.Reflection;
@@ -36,6 +37,9 @@ namespace BraviBex.Tests
                 d.Click("removeFromGroupToolStripMenuItem");
                 Assert.Equal("55327665", d.Get<DataTable>("dtGroups").Rows[0]["GroupString"]);
                 Assert.Equal("Tile of Stone", d.Grid(2).Rows[0].Cells[1].Value);
+                d.Select(2, "Tile of Stone");
+                d.Click("removeFromGroupToolStripMenuItem");
+                Assert.Equal("ZoneItemID = 0", d.Get<BindingSource>("bindingSourceGroups").Filter);
             }
         }
 
@@ -44,13 +48,16 @@ namespace BraviBex.Tests
         {
             using (Driver d = new Driver())
             {
+                Type dialog = typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic);
+                d.When(dialog, f => f.DialogResult = DialogResult.OK);
+                d.Call("lblColor_Click", null, null);
                 CreateGroup(d, "Bench", "Bench, oak");
                 CreateGroup(d, "Tiles", "Tile of Stone");
                 ComboBox groups = d.Get<ComboBox>("cbGroup");
                 groups.SelectedIndex = 0;
                 Assert.Equal("ZoneItemID in (55327667)", d.Get<BindingSource>("bindingSourceGroups").Filter);
                 d.Get<ColorDialog>("colorDialog1").Color = Color.Red;
-                d.When(typeof(CommonDialog).GetNestedType("DialogForm", BindingFlags.NonPublic), f => f.DialogResult = DialogResult.OK);
+                d.When(dialog, f => f.DialogResult = DialogResult.OK);
                 d.Call("lblColor_Click", null, null);
                 Assert.Equal(Color.Red.ToArgb(), d.Get<DataTable>("dtGroups").Rows[0]["Color"]);
                 Assert.Equal(Color.Red.ToArgb(), d.Grid(2).Rows[0].Cells[14].Value);
@@ -61,6 +68,7 @@ namespace BraviBex.Tests
                 d.When<inputForm1>(f => { f.tb1.Text = "Seat"; f.DialogResult = DialogResult.OK; });
                 d.Click("btnRenameGrp");
                 Assert.Equal("Seat", d.Get<DataTable>("dtGroups").Rows[0]["GroupName"]);
+                d.Click("button2");
                 groups.SelectedIndex = 1;
                 d.Click("btnRemGrp");
                 Assert.Single(d.Get<DataTable>("dtGroups").Rows);
@@ -99,6 +107,33 @@ namespace BraviBex.Tests
                 Assert.Equal("Old", d.Get<DataTable>("dtGroups").Rows[0]["GroupName"]);
             }
             File.Delete("Assets/GroupsData.xml");
+        }
+
+        [Fact]
+        public void ReplaceInAGroupRenamesOnlyThatId()
+        {
+            using (Driver d = new Driver())
+            {
+                d.Get<DataTable>("dataTable1").Rows[2]["ZoneItemID"] = 5532766m;
+                CreateGroup(d, "Both", "Tile of Stone", "Bench, oak");
+                d.Select(2, "Bench, oak");
+                d.When<ReplaceItems>(r => { r.ItemIdTB.Text = "5"; r.DialogResult = DialogResult.OK; });
+                d.Click("replBTN");
+                Assert.Equal("55327665,-1", d.Get<DataTable>("dtGroups").Rows[0]["GroupString"]);
+            }
+        }
+
+        [Fact]
+        public void GroupScaleIsTakenFromTheLowestCorner()
+        {
+            using (Driver d = new Driver())
+            {
+                DataGridView grid = d.Select(0, "Tile of Stone", "Bench, oak");
+                d.Click("ModgrpBTN");
+                Driver.Press(d.Form.GroupMoves, "btnScale");
+                Assert.Equal(4.445m, grid.Rows[1].Cells[2].Value);
+                Assert.Equal(5m, grid.Rows[1].Cells[3].Value);
+            }
         }
 
         [Fact]
