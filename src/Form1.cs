@@ -500,10 +500,6 @@ namespace BraviBex
 						}
 					}
 				}
-				if (xmlTextReader != null)
-				{
-					xmlTextReader.Close();
-				}
 			}
 			catch (Exception)
 			{
