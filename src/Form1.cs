@@ -21,53 +21,51 @@ namespace BraviBex
 		/// </summary>
 		private void DoDiff(bool insert)
 		{
-			bool flag = false;
-			string text = "";
-			int num = 0;
+			bool matched = false;
+			string uidList = "";
+			int count = 0;
 			foreach (DataRow dataRow in this.Compare1.Rows)
 			{
 				foreach (DataRow dataRow2 in this.Compare2.Rows)
 				{
-					bool flag2 = true;
+					bool equal = true;
 					// All twelve columns 0 through 11 must be equal for two rows to count as a
 					// match.
 					for (int i = 0; i <= 11; i++)
 					{
-						string text2 = dataRow.ItemArray[i].ToString();
-						string text3 = dataRow2.ItemArray[i].ToString();
-						if (text2 != text3)
+						if (dataRow.ItemArray[i].ToString() != dataRow2.ItemArray[i].ToString())
 						{
-							flag2 = false;
+							equal = false;
 						}
 					}
-					if (flag2)
+					if (equal)
 					{
-						flag = true;
+						matched = true;
 					}
 				}
-				// The flag is per outer row and is cleared at the end of each pass. A single match
+				// matched is per outer row and is cleared at the end of each pass. A single match
 				// anywhere in Compare2 is enough to exclude the row.
-				if (!flag)
+				if (!matched)
 				{
                     if (insert)
 					{
 						this.dataTable1.Rows.Add(dataRow.ItemArray);
 					}
-					else if (num == 0)
+					else if (count == 0)
 					{
-						text = dataRow.ItemArray[11].ToString();
+						uidList = dataRow.ItemArray[11].ToString();
 					}
 					else
 					{
-						text = text + "," + dataRow.ItemArray[11].ToString();
+						uidList = uidList + "," + dataRow.ItemArray[11].ToString();
 					}
-					num++;
+					count++;
 				}
-				flag = false;
+				matched = false;
 			}
 			if (!insert)
 			{
-				if (num == 0)
+				if (count == 0)
 				{
 					// With no differences found, the filter is set to a ZoneItemID that no row is
 					// expected to hold, so the view shows nothing instead of everything.
@@ -77,7 +75,7 @@ namespace BraviBex
 				{
 					// The filter becomes "ZoneItemID in (a,b,c)", so column 11 must hold
 					// ZoneItemID values.
-					this.bindingSourceDiff.Filter = "ZoneItemID in (" + text + ")";
+					this.bindingSourceDiff.Filter = "ZoneItemID in (" + uidList + ")";
 				}
 			}
 		}
@@ -89,18 +87,18 @@ namespace BraviBex
 		private void SaveGroupDataToFile()
 		{
 			// The zone key is the first comma-separated field of Header3lbl.
-			string[] array = this.Header3lbl.Text.Split(",".ToCharArray());
-			DataRow dataRow = this.dtZones.Rows.Find(array[0]);
-			if (dataRow == null)
+			string[] zone = this.Header3lbl.Text.Split(",".ToCharArray());
+			DataRow zoneRow = this.dtZones.Rows.Find(zone[0]);
+			if (zoneRow == null)
 			{
 				// A zone seen for the first time is added with only its key column filled; column 1,
 				// ZoneGUID, counts up by itself and gives it its key.
-				this.dtZones.Rows.Add(new object[] { array[0] });
-				dataRow = this.dtZones.Rows.Find(array[0]);
+				this.dtZones.Rows.Add(new object[] { zone[0] });
+				zoneRow = this.dtZones.Rows.Find(zone[0]);
 			}
 			try
 			{
-				string guid = dataRow[1].ToString();
+				string guid = zoneRow[1].ToString();
 				// Rows are walked backwards because rows are removed while looping.
 				for (int i = this.dataTableGroups.Rows.Count - 1; i >= 0; i--)
 				{
@@ -109,18 +107,17 @@ namespace BraviBex
 						this.dataTableGroups.Rows.Remove(this.dataTableGroups.Rows[i]);
 					}
 				}
-				foreach (object obj in this.dtGroups.Rows)
+				foreach (DataRow groupRow in this.dtGroups.Rows)
 				{
-					DataRow dataRow2 = (DataRow)obj;
 					try
 					{
-						string text = dataRow2.ItemArray[0].ToString();
-						string text2 = dataRow2.ItemArray[1].ToString();
+						string groupName = groupRow.ItemArray[0].ToString();
+						string groupString = groupRow.ItemArray[1].ToString();
 						this.dataTableGroups.Rows.Add(new object[]
 						{
 							decimal.Parse(guid),
-							text,
-							text2
+							groupName,
+							groupString
 						});
 					}
 					catch
@@ -154,24 +151,23 @@ namespace BraviBex
 		/// </summary>
 		private bool ImportGroupData()
 		{
-			string[] array = this.Header3lbl.Text.Split(",".ToCharArray());
-			DataRow dataRow = this.dtZones.Rows.Find(array[0]);
+			string[] zone = this.Header3lbl.Text.Split(",".ToCharArray());
+			DataRow zoneRow = this.dtZones.Rows.Find(zone[0]);
 			bool result = false;
-			if (dataRow != null)
+			if (zoneRow != null)
 			{
-				foreach (object obj in this.dataTableGroups.Rows)
+				foreach (DataRow groupRow in this.dataTableGroups.Rows)
 				{
-					DataRow dataRow2 = (DataRow)obj;
-					if (dataRow.ItemArray[1].ToString() == dataRow2.ItemArray[0].ToString())
+					if (zoneRow.ItemArray[1].ToString() == groupRow.ItemArray[0].ToString())
 					{
 						try
 						{
-							string text = dataRow2.ItemArray[1].ToString();
-							string text2 = dataRow2.ItemArray[2].ToString();
+							string groupName = groupRow.ItemArray[1].ToString();
+							string groupString = groupRow.ItemArray[2].ToString();
 							this.dtGroups.Rows.Add(new object[]
 							{
-								text,
-								text2
+								groupName,
+								groupString
 							});
 							result = true;
 						}
@@ -190,24 +186,23 @@ namespace BraviBex
 		/// </summary>
 		private bool ImportGroupData_old()
 		{
-			string[] array = this.Header2lbl.Text.Split(",".ToCharArray());
-			DataRow dataRow = this.dtZonesOld.Rows.Find(array[0]);
+			string[] zone = this.Header2lbl.Text.Split(",".ToCharArray());
+			DataRow zoneRow = this.dtZonesOld.Rows.Find(zone[0]);
 			bool result = false;
-			if (dataRow != null)
+			if (zoneRow != null)
 			{
-				foreach (object obj in this.dtGroupsOld.Rows)
+				foreach (DataRow groupRow in this.dtGroupsOld.Rows)
 				{
-					DataRow dataRow2 = (DataRow)obj;
-					if (dataRow.ItemArray[1].ToString() == dataRow2.ItemArray[0].ToString())
+					if (zoneRow.ItemArray[1].ToString() == groupRow.ItemArray[0].ToString())
 					{
 						try
 						{
-							string text = dataRow2.ItemArray[1].ToString();
-							string text2 = dataRow2.ItemArray[2].ToString();
+							string groupName = groupRow.ItemArray[1].ToString();
+							string groupString = groupRow.ItemArray[2].ToString();
 							this.dtGroups.Rows.Add(new object[]
 							{
-								text,
-								text2
+								groupName,
+								groupString
 							});
 							result = true;
 						}
@@ -226,25 +221,24 @@ namespace BraviBex
 		/// </summary>
 		private void SaveNotesToFile()
 		{
-			string[] array = this.Header2lbl.Text.Split(",".ToCharArray());
-			foreach (object obj in dataTable1.Rows)
+			string[] zone = this.Header2lbl.Text.Split(",".ToCharArray());
+			foreach (DataRow itemRow in dataTable1.Rows)
 			{
-				DataRow dataRow = (DataRow)obj;
-				if (dataRow.ItemArray[10].ToString() != "")
+				if (itemRow.ItemArray[10].ToString() != "")
 				{
-					DataRow dataRow2 = dtNotes.Rows.Find(dataRow.ItemArray[11].ToString());
-					if (dataRow2 == null)
+					DataRow noteRow = dtNotes.Rows.Find(itemRow.ItemArray[11].ToString());
+					if (noteRow == null)
 					{
 						dtNotes.Rows.Add(new object[]
 						{
-							array[0],
-							dataRow.ItemArray[11].ToString(),
-							dataRow.ItemArray[10].ToString()
+							zone[0],
+							itemRow.ItemArray[11].ToString(),
+							itemRow.ItemArray[10].ToString()
 						});
 					}
 					else
 					{
-						dataRow2["Notes"] = dataRow.ItemArray[10].ToString();
+						noteRow["Notes"] = itemRow.ItemArray[10].ToString();
 					}
 				}
 			}
@@ -269,16 +263,14 @@ namespace BraviBex
 		/// </summary>
 		private void importNotes()
 		{
-			string[] array = this.Header2lbl.Text.Split(",".ToCharArray());
-			foreach (object obj in dataTable1.Rows)
+			string[] zone = this.Header2lbl.Text.Split(",".ToCharArray());
+			foreach (DataRow itemRow in dataTable1.Rows)
 			{
-				DataRow dataRow = (DataRow)obj;
-				foreach (object obj2 in this.dtNotes.Rows)
+				foreach (DataRow noteRow in this.dtNotes.Rows)
 				{
-					DataRow dataRow2 = (DataRow)obj2;
-					if (dataRow2.ItemArray[0].ToString() == array[0].ToString() && dataRow2.ItemArray[1].ToString() == dataRow.ItemArray[11].ToString())
+					if (noteRow.ItemArray[0].ToString() == zone[0].ToString() && noteRow.ItemArray[1].ToString() == itemRow.ItemArray[11].ToString())
 					{
-						dataRow["Notes"] = dataRow2.ItemArray[2].ToString();
+						itemRow["Notes"] = noteRow.ItemArray[2].ToString();
 					}
 				}
 			}
@@ -300,18 +292,18 @@ namespace BraviBex
 		/// </summary>
 		public void SaveExternalOffset()
 		{
-			string[] array = this.Header3lbl.Text.Split(",".ToCharArray());
-			string[] array2 = this.Header2lbl.Text.Split(",".ToCharArray());
+			string[] zone = this.Header3lbl.Text.Split(",".ToCharArray());
+			string[] zone2 = this.Header2lbl.Text.Split(",".ToCharArray());
 			decimal currentXOffset = Settings.Default.CurrentXOffset;
 			decimal currentZOffset = Settings.Default.CurrentZOffset;
 			decimal currentYOffset = Settings.Default.CurrentYOffset;
-			DataRow dataRow = this.dtOffsets.Rows.Find(array[0]);
+			DataRow dataRow = this.dtOffsets.Rows.Find(zone[0]);
 			if (dataRow == null)
 			{
 				this.dtOffsets.Rows.Add(new object[]
 				{
-					array[0],
-					array2[0],
+					zone[0],
+					zone2[0],
 					currentXOffset,
 					currentZOffset,
 					currentYOffset
@@ -332,16 +324,13 @@ namespace BraviBex
 		/// </summary>
 		private bool CheckForOffset(bool apply)
 		{
-			string[] array = this.Header3lbl.Text.Split(",".ToCharArray());
-			DataRow dataRow = this.dtOffsets.Rows.Find(array[0]);
+			string[] zone = this.Header3lbl.Text.Split(",".ToCharArray());
+			DataRow dataRow = this.dtOffsets.Rows.Find(zone[0]);
 			if (dataRow != null)
 			{
 				if (apply)
 				{
-					string text = dataRow.ItemArray[2].ToString();
-					string text2 = dataRow.ItemArray[3].ToString();
-					string text3 = dataRow.ItemArray[4].ToString();
-					this.DoOffset(decimal.Parse(text), decimal.Parse(text2), decimal.Parse(text3));
+					this.DoOffset(decimal.Parse(dataRow.ItemArray[2].ToString()), decimal.Parse(dataRow.ItemArray[3].ToString()), decimal.Parse(dataRow.ItemArray[4].ToString()));
 				}
 				return true;
 			}
@@ -358,9 +347,8 @@ namespace BraviBex
 			DataGridView grid = this.GetGrid();
 			if (grid.SelectedRows.Count > 0)
 			{
-				foreach (object obj in grid.Rows)
+				foreach (DataGridViewRow dataGridViewRow in grid.Rows)
 				{
-					DataGridViewRow dataGridViewRow = (DataGridViewRow)obj;
 					try
 					{
 						if (dataGridViewRow.Selected)
@@ -845,9 +833,8 @@ namespace BraviBex
 			long num3 = 0L;
 			string text = "";
 			long num4 = 1L;
-			foreach (object obj in grid.Rows)
+			foreach (DataGridViewRow dataGridViewRow in grid.Rows)
 			{
-				DataGridViewRow dataGridViewRow = (DataGridViewRow)obj;
 				try
 				{
 					// The unboxing cast needs a long in the cell. Any other value type counts as 0
@@ -1004,9 +991,8 @@ namespace BraviBex
 				this.dataGridView2.SuspendLayout();
 				this.dataGridView3.SuspendLayout();
 				this.dataGridView4.SuspendLayout();
-				foreach (object obj in dataTable1.Rows)
+				foreach (DataRow dataRow in dataTable1.Rows)
 				{
-					DataRow dataRow = (DataRow)obj;
 					// Axes with a zero delta are skipped, so their cells are neither parsed nor
 					// rewritten.
 					if (num != 0m)
