@@ -448,42 +448,31 @@ namespace BraviBex
 		private void checkForUpdatesToolStripMenuItem_Click(object sender, EventArgs e)
 		{
 			Version version = null;
-			string text = "";
+			string url = "";
 			XmlTextReader xmlTextReader = null;
 			try
 			{
-				string text2 = "http://updates.example/Install/AppVer.xml";
-				xmlTextReader = new XmlTextReader(text2);
+				xmlTextReader = new XmlTextReader("http://updates.example/Install/AppVer.xml");
 				xmlTextReader.XmlResolver = null;
 				xmlTextReader.MoveToContent();
-				string text3 = "";
+				string element = "";
 				if (xmlTextReader.NodeType == XmlNodeType.Element && xmlTextReader.Name == "EQ2LayoutEditor")
 				{
 					while (xmlTextReader.Read())
 					{
 						if (xmlTextReader.NodeType == XmlNodeType.Element)
 						{
-							text3 = xmlTextReader.Name;
+							element = xmlTextReader.Name;
 						}
 						else if (xmlTextReader.NodeType == XmlNodeType.Text && xmlTextReader.HasValue)
 						{
-							string a;
-							if ((a = text3) != null)
+							if (element == "version")
 							{
-								if (!(a == "version"))
-								{
-									if (!(a == "url"))
-									{
-										continue;
-									}
-									text = xmlTextReader.Value;
-									continue;
-								}
-								else
-								{
-									version = new Version(xmlTextReader.Value);
-									continue;
-								}
+								version = new Version(xmlTextReader.Value);
+							}
+							else if (element == "url")
+							{
+								url = xmlTextReader.Value;
 							}
 						}
 					}
@@ -501,19 +490,17 @@ namespace BraviBex
 					xmlTextReader.Close();
 				}
 			}
-			Version version2 = global::System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
+			Version current = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version;
 			// If the download failed, version is null. CompareTo then returns a positive value, so
 			// neither branch shows a message beyond the parse error.
-			if (version2.CompareTo(version) < 0)
+			if (current.CompareTo(version) < 0)
 			{
-				string text4 = "New version detected.";
-				string text5 = "Download the new version?";
-				if (DialogResult.Yes == MessageBox.Show(this, text5, text4, MessageBoxButtons.YesNo, MessageBoxIcon.Question))
+				if (DialogResult.Yes == MessageBox.Show(this, "Download the new version?", "New version detected.", MessageBoxButtons.YesNo, MessageBoxIcon.Question))
 				{
 					Uri uri;
 					// Only absolute http or https links are opened. Any other text from the file
 					// is rejected.
-					if (Uri.TryCreate(text, UriKind.Absolute, out uri) && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps))
+					if (Uri.TryCreate(url, UriKind.Absolute, out uri) && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps))
 					{
 						Process.Start(uri.AbsoluteUri);
 					}
@@ -653,27 +640,27 @@ namespace BraviBex
 							}
 							// TBparser results of -9999 or less leave the cell unchanged, so -9999
 							// acts as the "not entered" value.
-							if (this.TBparser(replaceItems.TB_X.Text) > new decimal(-9999))
+							if (this.TBparser(replaceItems.TB_X.Text) > -9999m)
 							{
 								grid.Rows[i].Cells[2].Value = this.TBparser(replaceItems.TB_X.Text);
 							}
-							if (this.TBparser(replaceItems.TB_Z.Text) > new decimal(-9999))
+							if (this.TBparser(replaceItems.TB_Z.Text) > -9999m)
 							{
 								grid.Rows[i].Cells[3].Value = this.TBparser(replaceItems.TB_Z.Text);
 							}
-							if (this.TBparser(replaceItems.TB_Y.Text) > new decimal(-9999))
+							if (this.TBparser(replaceItems.TB_Y.Text) > -9999m)
 							{
 								grid.Rows[i].Cells[4].Value = this.TBparser(replaceItems.TB_Y.Text);
 							}
-							if (this.TBparser(replaceItems.TB_rot.Text) > new decimal(-9999))
+							if (this.TBparser(replaceItems.TB_rot.Text) > -9999m)
 							{
 								grid.Rows[i].Cells[5].Value = this.CheckAngle(this.TBparser(replaceItems.TB_rot.Text));
 							}
-							if (this.TBparser(replaceItems.TB_Pitch.Text) > new decimal(-9999))
+							if (this.TBparser(replaceItems.TB_Pitch.Text) > -9999m)
 							{
 								grid.Rows[i].Cells[6].Value = this.CheckAngle(this.TBparser(replaceItems.TB_Pitch.Text));
 							}
-							if (this.TBparser(replaceItems.TB_Roll.Text) > new decimal(-9999))
+							if (this.TBparser(replaceItems.TB_Roll.Text) > -9999m)
 							{
 								grid.Rows[i].Cells[7].Value = this.CheckAngle(this.TBparser(replaceItems.TB_Roll.Text));
 							}
@@ -825,50 +812,50 @@ namespace BraviBex
 		{
 			DataGridView grid = this.GetGrid();
 			Manifest manifest = new Manifest(this);
-			DataGridViewColumn dataGridViewColumn = grid.Columns[12];
-			DataGridViewColumn dataGridViewColumn2 = grid.Columns[0];
-			grid.Sort(dataGridViewColumn2, ListSortDirection.Ascending);
-			int num = 0;
-			int num2 = 0;
-			long num3 = 0L;
-			string text = "";
-			long num4 = 1L;
+			DataGridViewColumn sortOrderColumn = grid.Columns[12];
+			DataGridViewColumn itemIDColumn = grid.Columns[0];
+			grid.Sort(itemIDColumn, ListSortDirection.Ascending);
+			int runCount = 0;
+			int total = 0;
+			long itemID = 0L;
+			string lastName = "";
+			long lastItemID = 1L;
 			foreach (DataGridViewRow dataGridViewRow in grid.Rows)
 			{
 				try
 				{
 					// The unboxing cast needs a long in the cell. Any other value type counts as 0
 					// and is not added to the total.
-					num3 = (long)dataGridViewRow.Cells[0].Value;
-					num2++;
+					itemID = (long)dataGridViewRow.Cells[0].Value;
+					total++;
 				}
 				catch
 				{
-					num3 = 0L;
+					itemID = 0L;
 				}
 				// A run is only emitted when the ID changes. Runs with ID 1 are never emitted, and
 				// the final run is dropped because nothing follows it.
-				if (num3 == num4)
+				if (itemID == lastItemID)
 				{
-					num++;
+					runCount++;
 				}
 				else
 				{
-					if (num4 != 1L)
+					if (lastItemID != 1L)
 					{
-						manifest.dataTable2.Rows.Add(new object[] { num4, text, num });
+						manifest.dataTable2.Rows.Add(new object[] { lastItemID, lastName, runCount });
 					}
-					num = 1;
+					runCount = 1;
 				}
-				num4 = num3;
-				text = (string)dataGridViewRow.Cells[1].Value;
+				lastItemID = itemID;
+				lastName = (string)dataGridViewRow.Cells[1].Value;
 			}
 			manifest.unqTB.Text = manifest.dataView2.Count.ToString();
-			manifest.totalTB.Text = num2.ToString();
+			manifest.totalTB.Text = total.ToString();
 			this.TopMost = false;
 			manifest.Show();
 			manifest.TopMost = Settings.Default.TopMost;
-			grid.Sort(dataGridViewColumn, ListSortDirection.Ascending);
+			grid.Sort(sortOrderColumn, ListSortDirection.Ascending);
 		}
 
 		private void P2PHelper_Click(object sender, EventArgs e)
@@ -885,8 +872,8 @@ namespace BraviBex
 				// during the loop.
 				for (int i = this.dataSet1.Tables[0].Rows.Count - 1; i >= 0; i--)
 				{
-					string strA = this.dataSet1.Tables[0].Rows[i][Crate].ToString();
-					if (strA == "True")
+					string crate = this.dataSet1.Tables[0].Rows[i][Crate].ToString();
+					if (crate == "True")
 					{
 						this.dataSet1.Tables[0].Rows[i].Delete();
 					}
@@ -984,9 +971,9 @@ namespace BraviBex
 				this.Enabled = false;
 				// The deltas are taken against the stored offsets before those settings are
 				// overwritten below. Reordering these steps would make every delta zero.
-				decimal num = Xin - Settings.Default.CurrentXOffset;
-				decimal num2 = Zin - Settings.Default.CurrentZOffset;
-				decimal num3 = Yin - Settings.Default.CurrentYOffset;
+				decimal deltaX = Xin - Settings.Default.CurrentXOffset;
+				decimal deltaZ = Zin - Settings.Default.CurrentZOffset;
+				decimal deltaY = Yin - Settings.Default.CurrentYOffset;
 				this.dataGridView1.SuspendLayout();
 				this.dataGridView2.SuspendLayout();
 				this.dataGridView3.SuspendLayout();
@@ -995,17 +982,17 @@ namespace BraviBex
 				{
 					// Axes with a zero delta are skipped, so their cells are neither parsed nor
 					// rewritten.
-					if (num != 0m)
+					if (deltaX != 0m)
 					{
-						dataRow["xLoc"] = decimal.Parse(dataRow.ItemArray[2].ToString()) - num;
+						dataRow["xLoc"] = decimal.Parse(dataRow.ItemArray[2].ToString()) - deltaX;
 					}
-					if (num2 != 0m)
+					if (deltaZ != 0m)
 					{
-						dataRow["zLoc"] = decimal.Parse(dataRow.ItemArray[3].ToString()) - num2;
+						dataRow["zLoc"] = decimal.Parse(dataRow.ItemArray[3].ToString()) - deltaZ;
 					}
-					if (num3 != 0m)
+					if (deltaY != 0m)
 					{
-						dataRow["yLoc"] = decimal.Parse(dataRow.ItemArray[4].ToString()) - num3;
+						dataRow["yLoc"] = decimal.Parse(dataRow.ItemArray[4].ToString()) - deltaY;
 					}
 				}
 				this.dataSet1.AcceptChanges();
@@ -1019,7 +1006,7 @@ namespace BraviBex
 				Settings.Default.CurrentZOffset = Zin;
 				Settings.Default.CurrentYOffset = Yin;
 				Settings.Default.Save();
-				this.lbl_offsets.Text = string.Concat(new object[] { "Offsets - X : ", Xin, "  Z : ", Zin, "  Y : ", Yin });
+				this.lbl_offsets.Text = "Offsets - X : " + Xin + "  Z : " + Zin + "  Y : " + Yin;
 				this.Enabled = true;
 			}
 			catch
