@@ -595,29 +595,29 @@ namespace BraviBex
 			{
 				try
 				{
-					long val;
+					long newItemID;
 					if (replaceItems.ItemIdTB.Text != "")
 					{
-						val = long.Parse(replaceItems.ItemIdTB.Text);
+						newItemID = long.Parse(replaceItems.ItemIdTB.Text);
 					}
 					else
 					{
-						val = 0L;
+						newItemID = 0L;
 					}
-					string text = replaceItems.ItemNameTB.Text;
-					string text2 = replaceItems.NoteTB.Text;
-					string text3;
+					string newName = replaceItems.ItemNameTB.Text;
+					string newNote = replaceItems.NoteTB.Text;
+					string groupString;
 					try
 					{
-						text3 = this.cbGroup.SelectedValue.ToString();
+						groupString = this.cbGroup.SelectedValue.ToString();
 					}
 					catch
 					{
-						text3 = "";
+						groupString = "";
 					}
 					decimal fakeUID = Settings.Default.FakeUID;
-					DataGridView dataGridView = this.dataGridView2;
-					ArrayList arrayList = new ArrayList();
+					DataGridView crateGrid = this.dataGridView2;
+					ArrayList rowIDs = new ArrayList();
 					// Rows are walked backwards, and the ID in column 15 is collected for the
 					// lookup below. When a new ItemID is given, the name in cell 1 is not changed
 					// here; it is set later from the crate item or from the text box.
@@ -627,16 +627,15 @@ namespace BraviBex
 						{
 							if (replaceItems.ItemIdTB.Text != "")
 							{
-								int num = int.Parse(grid.Rows[i].Cells[15].Value.ToString());
-								arrayList.Add(num);
+								rowIDs.Add(int.Parse(grid.Rows[i].Cells[15].Value.ToString()));
 							}
-							else if (text != "")
+							else if (newName != "")
 							{
-								grid.Rows[i].Cells[1].Value = text;
+								grid.Rows[i].Cells[1].Value = newName;
 							}
-							if (text2 != "")
+							if (newNote != "")
 							{
-								grid.Rows[i].Cells[10].Value = text2;
+								grid.Rows[i].Cells[10].Value = newNote;
 							}
 							// TBparser results of -9999 or less leave the cell unchanged, so -9999
 							// acts as the "not entered" value.
@@ -668,58 +667,56 @@ namespace BraviBex
 					}
 					if (replaceItems.ItemIdTB.Text != "")
 					{
-						int[] array = (int[])arrayList.ToArray(typeof(int));
-						int[] array2 = array;
-						for (int j = 0; j < array2.Length; j++)
+						foreach (int rowID in rowIDs)
 						{
-							DataRow dataRow = this.dataTable1.Rows.Find(array2[j]);
-							bool flag = false;
+							DataRow dataRow = this.dataTable1.Rows.Find(rowID);
+							bool found = false;
 							fakeUID = Settings.Default.FakeUID;
 							// The row's old identity is kept so it can be swapped onto the crate
 							// item in dataGridView2.
-							decimal num2 = (decimal)dataRow["ZoneItemID"];
-							decimal num3 = Convert.ToDecimal(dataRow["ItemID"]);
-							string text4 = (string)dataRow["ItemName"];
+							decimal oldUID = (decimal)dataRow["ZoneItemID"];
+							decimal oldItemID = Convert.ToDecimal(dataRow["ItemID"]);
+							string oldName = (string)dataRow["ItemName"];
 							if (replaceItems.cbRepUID.Checked)
 							{
 								// Searches the crate from the end for an unused item with the
 								// requested ID, where cell 13 is not "true". The first match takes
 								// over, and the row's old item goes into the crate slot.
-								for (int k = dataGridView.Rows.Count - 1; k >= 0; k--)
+								for (int k = crateGrid.Rows.Count - 1; k >= 0; k--)
 								{
-									if (!flag)
+									if (!found)
 									{
 										try
 										{
-											string text5 = dataGridView.Rows[k].Cells[13].Value.ToString();
-											if (dataGridView.Rows[k].Cells[0].Value.ToString() == replaceItems.ItemIdTB.Text && text5 != "true")
+											string marked = crateGrid.Rows[k].Cells[13].Value.ToString();
+											if (crateGrid.Rows[k].Cells[0].Value.ToString() == replaceItems.ItemIdTB.Text && marked != "true")
 											{
-												string text6 = dataGridView.Rows[k].Cells[11].Value.ToString();
-												if (text != "")
+												string crateUID = crateGrid.Rows[k].Cells[11].Value.ToString();
+												if (newName != "")
 												{
-													dataRow["ItemName"] = text;
+													dataRow["ItemName"] = newName;
 												}
 												else
 												{
-													dataRow["ItemName"] = dataGridView.Rows[k].Cells[1].Value;
+													dataRow["ItemName"] = crateGrid.Rows[k].Cells[1].Value;
 												}
 												// An item with a ZoneItemID of zero or less has no
 												// real placed identity, so the crate row is removed
 												// instead of being swapped.
-												if (num2 > 0m)
+												if (oldUID > 0m)
 												{
-													dataGridView.Rows[k].Cells[0].Value = num3;
-													dataGridView.Rows[k].Cells[1].Value = text4;
-													dataGridView.Rows[k].Cells[11].Value = num2;
+													crateGrid.Rows[k].Cells[0].Value = oldItemID;
+													crateGrid.Rows[k].Cells[1].Value = oldName;
+													crateGrid.Rows[k].Cells[11].Value = oldUID;
 												}
 												else
 												{
-													dataGridView.Rows.Remove(dataGridView.Rows[k]);
+													crateGrid.Rows.Remove(crateGrid.Rows[k]);
 												}
-												dataRow["ItemID"] = val;
-												dataRow["ZoneItemID"] = text6;
+												dataRow["ItemID"] = newItemID;
+												dataRow["ZoneItemID"] = crateUID;
 												this.dataTable1.AcceptChanges();
-												flag = true;
+												found = true;
 												if (grid.Name == "dataGridView3")
 												{
 													if (!replaceItems.cbLeaveItem.Checked)
@@ -727,12 +724,12 @@ namespace BraviBex
 														// Renames the old ID inside the group's comma
 														// string. The commas around each ID keep a longer
 														// ID that contains the old one unchanged.
-														text3 = ("," + text3 + ",").Replace("," + num2 + ",", "," + text6 + ",").Trim(',');
+														groupString = ("," + groupString + ",").Replace("," + oldUID + ",", "," + crateUID + ",").Trim(',');
 													}
 													else
 													{
-														text3 = text3 + "," + text6.ToString();
-														dataGridView.Rows[k].Cells[10].Value = "Moved to crate by Replace";
+														groupString = groupString + "," + crateUID;
+														crateGrid.Rows[k].Cells[10].Value = "Moved to crate by Replace";
 													}
 												}
 												break;
@@ -743,18 +740,18 @@ namespace BraviBex
 										}
 									}
 								}
-								if (!flag)
+								if (!found)
 								{
-									MessageBox.Show("Not enough of Item " + val.ToString() + " in crate. Using fakeID", "Warning");
-									dataRow["ItemID"] = val;
+									MessageBox.Show("Not enough of Item " + newItemID.ToString() + " in crate. Using fakeID", "Warning");
+									dataRow["ItemID"] = newItemID;
 									dataRow["ZoneItemID"] = fakeUID;
-									if (text != "")
+									if (newName != "")
 									{
-										dataRow["ItemName"] = text;
+										dataRow["ItemName"] = newName;
 									}
 									if (grid.Name == "dataGridView3")
 									{
-										text3 = ("," + text3 + ",").Replace("," + num2 + ",", "," + fakeUID + ",").Trim(',');
+										groupString = ("," + groupString + ",").Replace("," + oldUID + ",", "," + fakeUID + ",").Trim(',');
 									}
 									this.dataTable1.AcceptChanges();
 									// The fake IDs count downward and the next value is saved
@@ -766,16 +763,16 @@ namespace BraviBex
 							}
 							else
 							{
-								dataRow["ItemID"] = val;
+								dataRow["ItemID"] = newItemID;
 								dataRow["ZoneItemID"] = fakeUID;
-								if (text != "")
+								if (newName != "")
 								{
-									dataRow["ItemName"] = text;
+									dataRow["ItemName"] = newName;
 								}
 								this.dataTable1.AcceptChanges();
 								if (grid.Name == "dataGridView3")
 								{
-									text3 = ("," + text3 + ",").Replace("," + num2 + ",", "," + fakeUID + ",").Trim(',');
+									groupString = ("," + groupString + ",").Replace("," + oldUID + ",", "," + fakeUID + ",").Trim(',');
 								}
 								Settings.Default.FakeUID = fakeUID - 1m;
 								Settings.Default.Save();
@@ -785,13 +782,13 @@ namespace BraviBex
 					if (grid.Name == "dataGridView3")
 					{
 						int selectedIndex = this.cbGroup.SelectedIndex;
-						this.dtGroups.Rows[selectedIndex]["GroupString"] = text3;
+						this.dtGroups.Rows[selectedIndex]["GroupString"] = groupString;
 						this.dtGroups.AcceptChanges();
 						this.dataTable1.AcceptChanges();
 						this.cbGroup.SelectedIndex = selectedIndex;
 						// The group string is written back and reused as the filter, so the view
 						// follows the new IDs.
-						this.bindingSourceGroups.Filter = "ZoneItemID in (" + text3 + ")";
+						this.bindingSourceGroups.Filter = "ZoneItemID in (" + groupString + ")";
 						this.dataGridView3.Refresh();
 					}
 				}
