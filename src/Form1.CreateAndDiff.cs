@@ -41,7 +41,7 @@ namespace BraviBex
             decimal NewUID = Properties.Settings.Default.FakeUID;
             // This holds the UID that NewFromCrate returns. A negative result is counted as an
             // item that could not be replaced.
-            decimal null2 = NewUID;
+            decimal replacedUID = NewUID;
             string UIDList = "";
             decimal notreplaced = Convert.ToDecimal(0);
             // For one step or fewer the whole Tangle is used as the single step, which also avoids
@@ -78,9 +78,9 @@ namespace BraviBex
                 {
                     // SRotZ minus the current heading turns every copy by the same amount as its
                     // position, so each one keeps the same facing relative to the centre.
-                    null2 = this.NewFromCrate(Spiral1.ItemID, Spiral1.ItemName, X + Spiral1.CentX, Z, Y + Spiral1.CentY, this.CheckAngle(Spiral1.SRotZ - ItemHeading), this.CheckAngle(Spiral1.SRotX), this.CheckAngle(Spiral1.SRotY), Spiral1.ItemScale, "");
-                    UIDList = null2.ToString();
-                    if (null2 < 0)
+                    replacedUID = this.NewFromCrate(Spiral1.ItemID, Spiral1.ItemName, X + Spiral1.CentX, Z, Y + Spiral1.CentY, this.CheckAngle(Spiral1.SRotZ - ItemHeading), this.CheckAngle(Spiral1.SRotX), this.CheckAngle(Spiral1.SRotY), Spiral1.ItemScale, "");
+                    UIDList = replacedUID.ToString();
+                    if (replacedUID < 0)
                     {
                         notreplaced++;
                     }
@@ -142,11 +142,11 @@ namespace BraviBex
                     this.rotcalc(RInc, Z1, ItemHeading, out X, out Y);
                     if (Spiral1.RepUID)
                     {
-                        null2 = this.NewFromCrate(Spiral1.ItemID, Spiral1.ItemName, X + Spiral1.CentX, Z, Y + Spiral1.CentY, this.CheckAngle(Spiral1.SRotZ - ItemHeading), this.CheckAngle(Spiral1.SRotX), this.CheckAngle(Spiral1.SRotY), Spiral1.ItemScale, "");
+                        replacedUID = this.NewFromCrate(Spiral1.ItemID, Spiral1.ItemName, X + Spiral1.CentX, Z, Y + Spiral1.CentY, this.CheckAngle(Spiral1.SRotZ - ItemHeading), this.CheckAngle(Spiral1.SRotX), this.CheckAngle(Spiral1.SRotY), Spiral1.ItemScale, "");
                         // UIDList is a comma-separated list that is used directly inside a
                         // DataView "in (...)" filter below.
-                        UIDList = UIDList + "," + null2.ToString();
-                        if (null2 < 0)
+                        UIDList = UIDList + "," + replacedUID.ToString();
+                        if (replacedUID < 0)
                         {
                             notreplaced++;
                         }
@@ -177,9 +177,9 @@ namespace BraviBex
                 }
                 if (Spiral1.RepUID)
                 {
-                    null2 = this.NewFromCrate(Spiral1.ItemID, Spiral1.ItemName, X + Spiral1.CentX, Z + Spiral1.CentZ, Y, this.CheckAngle(Spiral1.SRotZ), this.CheckAngle(Spiral1.SRotX), this.CheckAngle(Spiral1.SRotY - ItemHeading), Spiral1.ItemScale, "");
-                    UIDList = null2.ToString();
-                    if (null2 < 0)
+                    replacedUID = this.NewFromCrate(Spiral1.ItemID, Spiral1.ItemName, X + Spiral1.CentX, Z + Spiral1.CentZ, Y, this.CheckAngle(Spiral1.SRotZ), this.CheckAngle(Spiral1.SRotX), this.CheckAngle(Spiral1.SRotY - ItemHeading), Spiral1.ItemScale, "");
+                    UIDList = replacedUID.ToString();
+                    if (replacedUID < 0)
                     {
                         notreplaced++;
                     }
@@ -211,9 +211,9 @@ namespace BraviBex
                     this.rotcalc(RInc, X1, ItemHeading, out X, out Z);
                     if (Spiral1.RepUID)
                     {
-                        null2 = this.NewFromCrate(Spiral1.ItemID, Spiral1.ItemName, X + Spiral1.CentX, Z + Spiral1.CentZ, Y, this.CheckAngle(Spiral1.SRotZ), this.CheckAngle(Spiral1.SRotX), this.CheckAngle(Spiral1.SRotY - ItemHeading), Spiral1.ItemScale, "");
-                        UIDList = UIDList + "," + null2.ToString();
-                        if (null2 < 0)
+                        replacedUID = this.NewFromCrate(Spiral1.ItemID, Spiral1.ItemName, X + Spiral1.CentX, Z + Spiral1.CentZ, Y, this.CheckAngle(Spiral1.SRotZ), this.CheckAngle(Spiral1.SRotX), this.CheckAngle(Spiral1.SRotY - ItemHeading), Spiral1.ItemScale, "");
+                        UIDList = UIDList + "," + replacedUID.ToString();
+                        if (replacedUID < 0)
                         {
                             notreplaced++;
                         }
@@ -245,9 +245,9 @@ namespace BraviBex
                 }
                 if (Spiral1.RepUID)
                 {
-                    null2 = this.NewFromCrate(Spiral1.ItemID, Spiral1.ItemName, X, Z + Spiral1.CentZ, Y + Spiral1.CentY, this.CheckAngle(Spiral1.SRotZ), this.CheckAngle(Spiral1.SRotX - ItemHeading), this.CheckAngle(Spiral1.SRotY), Spiral1.ItemScale, "");
-                    UIDList = null2.ToString();
-                    if (null2 < 0)
+                    replacedUID = this.NewFromCrate(Spiral1.ItemID, Spiral1.ItemName, X, Z + Spiral1.CentZ, Y + Spiral1.CentY, this.CheckAngle(Spiral1.SRotZ), this.CheckAngle(Spiral1.SRotX - ItemHeading), this.CheckAngle(Spiral1.SRotY), Spiral1.ItemScale, "");
+                    UIDList = replacedUID.ToString();
+                    if (replacedUID < 0)
                     {
                         notreplaced++;
                     }
@@ -279,9 +279,9 @@ namespace BraviBex
                     this.rotcalc(XI, Z1, ItemHeading, out Y, out Z);
                     if (Spiral1.RepUID)
                     {
-                        null2 = this.NewFromCrate(Spiral1.ItemID, Spiral1.ItemName, X, Z + Spiral1.CentZ, Y + Spiral1.CentY, this.CheckAngle(Spiral1.SRotZ), this.CheckAngle(Spiral1.SRotX - ItemHeading), this.CheckAngle(Spiral1.SRotY), Spiral1.ItemScale, "");
-                        UIDList = UIDList + "," + null2.ToString();
-                        if (null2 < 0)
+                        replacedUID = this.NewFromCrate(Spiral1.ItemID, Spiral1.ItemName, X, Z + Spiral1.CentZ, Y + Spiral1.CentY, this.CheckAngle(Spiral1.SRotZ), this.CheckAngle(Spiral1.SRotX - ItemHeading), this.CheckAngle(Spiral1.SRotY), Spiral1.ItemScale, "");
+                        UIDList = UIDList + "," + replacedUID.ToString();
+                        if (replacedUID < 0)
                         {
                             notreplaced++;
                         }
