@@ -264,15 +264,15 @@ namespace BraviBex
         private void CheckDupItems()
         {
             DataColumn[] keyColumn;
-            keyColumn = new DataColumn[]{dataSet1.Tables[0].Columns["ItemID"], dataSet1.Tables[0].Columns["xLoc"], dataSet1.Tables[0].Columns["zLoc"] , dataSet1.Tables[0].Columns["yLoc"], dataSet1.Tables[0].Columns["xRot"], dataSet1.Tables[0].Columns["zRot"], dataSet1.Tables[0].Columns["yRot"] };
+            keyColumn = new DataColumn[]{dataTable1.Columns["ItemID"], dataTable1.Columns["xLoc"], dataTable1.Columns["zLoc"] , dataTable1.Columns["yLoc"], dataTable1.Columns["xRot"], dataTable1.Columns["zRot"], dataTable1.Columns["yRot"] };
             int i = 0;
-            while (i < dataSet1.Tables[0].Rows.Count - 1)
+            while (i < dataTable1.Rows.Count - 1)
             {
-                DataRow[] dupRows = FindDups(dataSet1.Tables[0], i, keyColumn);
+                DataRow[] dupRows = FindDups(dataTable1, i, keyColumn);
                 if (dupRows.Length > 0)
                 {
                     foreach (DataRow dup in dupRows)
-                        dataSet1.Tables[0].Rows.Remove(dup);
+                        dataTable1.Rows.Remove(dup);
                 }
                 else
                     i += 1;
@@ -410,8 +410,8 @@ namespace BraviBex
             Ang = (Ang * Math.PI) / 180;
             double Xin2 = double.Parse(Xin.ToString());
             double Yin2 = double.Parse(Yin.ToString());
-            double Sin = (double)Math.Sin(Ang);
-            double Cos = (double)Math.Cos(Ang);
+            double Sin = Math.Sin(Ang);
+            double Cos = Math.Cos(Ang);
 
             Xout2 = (Xin2 * Cos) - (Yin2 * Sin);
             Yout2 = (Xin2 * Sin) + (Yin2 * Cos);
@@ -435,14 +435,14 @@ namespace BraviBex
                 dataGridView1.ClearSelection();
                 dataGridView1.Refresh();
 
-                for (int i = dataSet1.Tables[0].Rows.Count - 1; i >= 0; i--)
+                for (int i = dataTable1.Rows.Count - 1; i >= 0; i--)
                 {
-                    string _itemID = dataSet1.Tables[0].Rows[i][ItemID].ToString();
+                    string _itemID = dataTable1.Rows[i][ItemID].ToString();
                     if (_itemID == "")
                     {
                         try
                         {
-                            dataSet1.Tables[0].Rows[i].Delete();
+                            dataTable1.Rows[i].Delete();
                         }
                         catch
                         {

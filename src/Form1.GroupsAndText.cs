@@ -151,8 +151,8 @@ namespace BraviBex
                                 RMY = double.Parse(row.Cells[4].Value.ToString());
                                 RMY = RMY - double.Parse(GroupMoves.RgrpYTB.Text);
 
-                                S = (double)Math.Sin(Rad);
-                                C = (double)Math.Cos(Rad);
+                                S = Math.Sin(Rad);
+                                C = Math.Cos(Rad);
 
 
                                 X1 = (RMX * C) - (RMY * S);
@@ -227,13 +227,13 @@ namespace BraviBex
                                 decimal yn = (decimal)row.Cells[4].Value;
                                 decimal currscale = (decimal)row.Cells[8].Value;
 
-                                decimal xd = (decimal)xn;
-                                decimal zd = (decimal)zn;
-                                decimal yd = (decimal)yn;
+                                decimal xd = xn;
+                                decimal zd = zn;
+                                decimal yd = yn;
 
-                                decimal d = (decimal)xn;
-                                decimal f = (decimal)zn;
-                                decimal g = (decimal)yn;
+                                decimal d = xn;
+                                decimal f = zn;
+                                decimal g = yn;
 
                                 decimal s;
                                 s = (decimal)row.Cells[8].Value + decimal.Parse(GroupMoves.SgrpTB.Text);
@@ -364,49 +364,49 @@ namespace BraviBex
                                 if(Plane == "South Wall")
                                 {
                                     srcID = NewFromCrate(fontArray[0].ToString(), fontArray[1].ToString(),
-                                        (decimal)(X + decimal.Parse(fontArray[2].ToString())),
-                                        (decimal)(Z + decimal.Parse(fontArray[3].ToString())),
-                                        (decimal)(Y + decimal.Parse(fontArray[4].ToString())),
-                                        (decimal)decimal.Parse(fontArray[5].ToString()),
-                                        (decimal)decimal.Parse(fontArray[6].ToString()),
-                                        (decimal)decimal.Parse(fontArray[7].ToString()),
-                                        (decimal)decimal.Parse(fontArray[8].ToString()), "Added by Font - " + check);
+                                        X + decimal.Parse(fontArray[2].ToString()),
+                                        Z + decimal.Parse(fontArray[3].ToString()),
+                                        Y + decimal.Parse(fontArray[4].ToString()),
+                                        decimal.Parse(fontArray[5].ToString()),
+                                        decimal.Parse(fontArray[6].ToString()),
+                                        decimal.Parse(fontArray[7].ToString()),
+                                        decimal.Parse(fontArray[8].ToString()), "Added by Font - " + check);
                                 }
 
                                if(Plane == "North Wall")
                                {
                                     srcID = NewFromCrate(fontArray[0].ToString(), fontArray[1].ToString(),
-                                    (decimal)(X-decimal.Parse(fontArray[2].ToString())),
-                                    (decimal)(Z+decimal.Parse(fontArray[3].ToString())),
-                                    (decimal)(Y-decimal.Parse(fontArray[4].ToString())),
-                                    (decimal)decimal.Parse(fontArray[5].ToString())+180,
-                                    (decimal)decimal.Parse(fontArray[6].ToString()),
-                                    (decimal)decimal.Parse(fontArray[7].ToString()),
-                                    (decimal)decimal.Parse(fontArray[8].ToString()), "Added by Font - " + check);
+                                    X-decimal.Parse(fontArray[2].ToString()),
+                                    Z+decimal.Parse(fontArray[3].ToString()),
+                                    Y-decimal.Parse(fontArray[4].ToString()),
+                                    decimal.Parse(fontArray[5].ToString())+180,
+                                    decimal.Parse(fontArray[6].ToString()),
+                                    decimal.Parse(fontArray[7].ToString()),
+                                    decimal.Parse(fontArray[8].ToString()), "Added by Font - " + check);
                                }
 
                                if(Plane == "West Wall")
                                {
                                    srcID = NewFromCrate(fontArray[0].ToString(), fontArray[1].ToString(),
-                                    (decimal)(X + decimal.Parse(fontArray[4].ToString())),
-                                    (decimal)(Z + decimal.Parse(fontArray[3].ToString())),
-                                    (decimal)(Y - decimal.Parse(fontArray[2].ToString())),
-                                    (decimal)decimal.Parse(fontArray[5].ToString())+90,
-                                    (decimal)decimal.Parse(fontArray[6].ToString()),
-                                    (decimal)decimal.Parse(fontArray[7].ToString()),
-                                    (decimal)decimal.Parse(fontArray[8].ToString()), "Added by Font - " + check);
+                                    X + decimal.Parse(fontArray[4].ToString()),
+                                    Z + decimal.Parse(fontArray[3].ToString()),
+                                    Y - decimal.Parse(fontArray[2].ToString()),
+                                    decimal.Parse(fontArray[5].ToString())+90,
+                                    decimal.Parse(fontArray[6].ToString()),
+                                    decimal.Parse(fontArray[7].ToString()),
+                                    decimal.Parse(fontArray[8].ToString()), "Added by Font - " + check);
                                }
 
                                if(Plane == "East Wall")
                                {
                                    srcID = NewFromCrate(fontArray[0].ToString(), fontArray[1].ToString(),
-                                    (decimal)(X - decimal.Parse(fontArray[4].ToString())),
-                                    (decimal)(Z + decimal.Parse(fontArray[3].ToString())),
-                                    (decimal)(Y + decimal.Parse(fontArray[2].ToString())),
-                                    (decimal)decimal.Parse(fontArray[5].ToString())+270,
-                                    (decimal)decimal.Parse(fontArray[6].ToString()),
-                                    (decimal)decimal.Parse(fontArray[7].ToString()),
-                                    (decimal)decimal.Parse(fontArray[8].ToString()), "Added by Font - " + check);
+                                    X - decimal.Parse(fontArray[4].ToString()),
+                                    Z + decimal.Parse(fontArray[3].ToString()),
+                                    Y + decimal.Parse(fontArray[2].ToString()),
+                                    decimal.Parse(fontArray[5].ToString())+270,
+                                    decimal.Parse(fontArray[6].ToString()),
+                                    decimal.Parse(fontArray[7].ToString()),
+                                    decimal.Parse(fontArray[8].ToString()), "Added by Font - " + check);
 
                                }
 

@@ -867,12 +867,12 @@ namespace BraviBex
 			{
 				// Rows are walked backwards and Delete only marks them, so the indexes stay valid
 				// during the loop.
-				for (int i = this.dataSet1.Tables[0].Rows.Count - 1; i >= 0; i--)
+				for (int i = this.dataTable1.Rows.Count - 1; i >= 0; i--)
 				{
-					string crate = this.dataSet1.Tables[0].Rows[i][Crate].ToString();
+					string crate = this.dataTable1.Rows[i][Crate].ToString();
 					if (crate == "True")
 					{
-						this.dataSet1.Tables[0].Rows[i].Delete();
+						this.dataTable1.Rows[i].Delete();
 					}
 				}
 			}
