@@ -850,24 +850,24 @@ namespace BraviBex
                     try
                     {
 
-                        string sendername = "Diff group";
-                        string sendername2 = sendername;
+                        string baseName = "Diff group";
+                        string groupName = baseName;
 
 
 
-                        DataRow row = this.dtGroups.Rows.Find(sendername2);
+                        DataRow row = this.dtGroups.Rows.Find(groupName);
                         // This looks for the first free name "Diff group N" from N = 1. Setting i
                         // to -100 ends the loop, because i > 0 then fails.
                         for (int i = 1; i > 0; i++)
                         {
-                            sendername2 = sendername + " " + i.ToString();
-                            row = this.dtGroups.Rows.Find(sendername2);
+                            groupName = baseName + " " + i.ToString();
+                            row = this.dtGroups.Rows.Find(groupName);
                             if (row == null) { i = -100; }
                         }
 
 
                         
-                        this.dtGroups.Rows.Add(new object[] { sendername2, tempuidlist });
+                        this.dtGroups.Rows.Add(new object[] { groupName, tempuidlist });
                         this.bindingSourceGroups.Filter = "ZoneItemID in (" + tempuidlist + ")";
                         // The new group is the last row, so selecting the last index shows it.
                         this.cbGroup.SelectedIndex = dtGroups.Rows.Count - 1;

@@ -368,10 +368,10 @@ namespace BraviBex
 		{
 			this.tabControl1.SelectedIndex = input.TabIdx;
 			DataGridView grid = this.GetGrid();
-			foreach (int num in input.list)
+			foreach (int index in input.list)
 			{
 				// An index beyond the current row count throws here.
-				grid.Rows[num].Selected = true;
+				grid.Rows[index].Selected = true;
 			}
 			return true;
 		}
@@ -538,7 +538,7 @@ namespace BraviBex
 			this.ParseSRCfile(this.LoadedFileLbl.Text, this.Compare1);
 			this.ParseSRCfile(Settings.Default.NewDiffFile, this.Compare2);
 			this.dataGridView1.ScrollBars = ScrollBars.None;
-			base.Cursor = Cursors.WaitCursor;
+			this.Cursor = Cursors.WaitCursor;
 			this.Enabled = false;
 			this.backgroundWorkerDiff.RunWorkerAsync(false);
 		}
