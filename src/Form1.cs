@@ -26,14 +26,14 @@ namespace BraviBex
 			int count = 0;
 			foreach (DataRow dataRow in this.Compare1.Rows)
 			{
-				foreach (DataRow dataRow2 in this.Compare2.Rows)
+				foreach (DataRow otherRow in this.Compare2.Rows)
 				{
 					bool equal = true;
 					// All twelve columns 0 through 11 must be equal for two rows to count as a
 					// match.
 					for (int i = 0; i <= 11; i++)
 					{
-						if (dataRow.ItemArray[i].ToString() != dataRow2.ItemArray[i].ToString())
+						if (dataRow.ItemArray[i].ToString() != otherRow.ItemArray[i].ToString())
 						{
 							equal = false;
 						}
@@ -524,11 +524,7 @@ namespace BraviBex
 		private void button1_Click(object sender, EventArgs e)
 		{
 			this.ItemList.OpenForEdit = true;
-			if (this.ItemList.ShowDialog() == DialogResult.OK)
-			{
-				Convert.ToString(this.ItemList.ItemArray[0]);
-				Convert.ToString(this.ItemList.ItemArray[1]);
-			}
+			this.ItemList.ShowDialog();
 		}
 
 		private void ReDiffBTN_Click(object sender, EventArgs e)
