@@ -676,7 +676,7 @@ namespace BraviBex
 							if (replaceItems.cbRepUID.Checked)
 							{
 								// Searches the crate from the end for an unused item with the
-								// requested ID, where cell 13 is not "true". The first match takes
+								// requested ID, where cell 13 (Marked) is not "True". The first match takes
 								// over, and the row's old item goes into the crate slot.
 								for (int k = crateGrid.Rows.Count - 1; k >= 0; k--)
 								{
@@ -685,7 +685,7 @@ namespace BraviBex
 										try
 										{
 											string marked = crateGrid.Rows[k].Cells[13].Value.ToString();
-											if (crateGrid.Rows[k].Cells[0].Value.ToString() == replaceItems.ItemIdTB.Text && marked != "true")
+											if (crateGrid.Rows[k].Cells[0].Value.ToString() == replaceItems.ItemIdTB.Text && marked != "True")
 											{
 												string crateUID = crateGrid.Rows[k].Cells[11].Value.ToString();
 												if (newName != "")

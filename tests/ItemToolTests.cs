@@ -36,6 +36,13 @@ namespace BraviBex.Tests
                 d.Click("replBTN");
                 Assert.Equal(2, d.Get<DataTable>("dataTable1").Select("ZoneItemID < 0").Length);
                 Assert.Equal("Lamp", Row(d, -1m)["ItemName"]);
+
+                d.Grid(1).Rows[0].Cells[13].Value = true;
+                d.Select(0, "Lamp");
+                d.When<ReplaceItems>(r => { r.ItemIdTB.Text = "1111"; r.cbRepUID.Checked = true; r.DialogResult = DialogResult.OK; });
+                d.Click("replBTN");
+                Assert.Equal(new[] { "Warning", "Warning" }, d.Messages.ToArray());
+                Assert.Equal(55327667m, d.Grid(1).Rows[0].Cells[11].Value);
             }
         }
 
