@@ -634,6 +634,13 @@ namespace BraviBex
             return UIDList == "" ? "ZoneItemID = 0" : "ZoneItemID in (" + UIDList + ")";
         }
 
+        // Renames an ID in a group's comma string. The commas around each ID keep a longer ID
+        // that contains the old one unchanged.
+        private static string RenameInGroup(string UIDList, object oldUID, object newUID)
+        {
+            return ("," + UIDList + ",").Replace("," + oldUID + ",", "," + newUID + ",").Trim(',');
+        }
+
         private void AddUIDtoCurrentGroup(decimal UID)
         {
             string currgrp = cbGroup.SelectedValue.ToString();

@@ -717,10 +717,7 @@ namespace BraviBex
 												{
 													if (!replaceItems.cbLeaveItem.Checked)
 													{
-														// Renames the old ID inside the group's comma
-														// string. The commas around each ID keep a longer
-														// ID that contains the old one unchanged.
-														groupString = ("," + groupString + ",").Replace("," + oldUID + ",", "," + crateUID + ",").Trim(',');
+														groupString = RenameInGroup(groupString, oldUID, crateUID);
 													}
 													else
 													{
@@ -747,7 +744,7 @@ namespace BraviBex
 									}
 									if (grid.Name == "dataGridView3")
 									{
-										groupString = ("," + groupString + ",").Replace("," + oldUID + ",", "," + fakeUID + ",").Trim(',');
+										groupString = RenameInGroup(groupString, oldUID, fakeUID);
 									}
 									this.dataTable1.AcceptChanges();
 									// The fake IDs count downward and the next value is saved
@@ -768,7 +765,7 @@ namespace BraviBex
 								this.dataTable1.AcceptChanges();
 								if (grid.Name == "dataGridView3")
 								{
-									groupString = ("," + groupString + ",").Replace("," + oldUID + ",", "," + fakeUID + ",").Trim(',');
+									groupString = RenameInGroup(groupString, oldUID, fakeUID);
 								}
 								Settings.Default.FakeUID = fakeUID - 1m;
 								Settings.Default.Save();
